@@ -20,8 +20,8 @@ unsafe class CMWmi
 	/// </summary>
 	public void Get(CAdapter *pcAdapter)
 	{
-		Module.AlertSettingsOf(pcAdapter).Get();
-		Module.WatchdogSettingsOf(pcAdapter).Get();
+		Module.afp(pcAdapter).Get();
+		Module.afq(pcAdapter).Get();
 	}
 
 
@@ -30,8 +30,8 @@ unsafe class CMWmi
 	/// </summary>
 	public void Put(CAdapter* pcAdapter)
 	{
-		Module.AlertSettingsOf(pcAdapter).Put();
-		Module.WatchdogSettingsOf(pcAdapter).Put();
+		Module.afp(pcAdapter).Put();
+		Module.afq(pcAdapter).Put();
 	}
 
 	public void __dtor()

@@ -1,7 +1,10 @@
 using System;
+using System.IO;
+using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
+using System.Text;
 
 /// <summary>
 /// Holds the unmanaged entry points together with small accessors over native objects. Each
@@ -9,7 +12,7 @@ using System.Security;
 /// offset here must match the native layout exactly. Moving or resizing a field means updating
 /// every method that uses that offset, and nothing checks this at run time.
 /// </summary>
-internal class Module
+internal partial class Module
 {
     /// <summary>
     /// SuppressUnmanagedCodeSecurity skips the runtime security stack walk on each call.
@@ -22,46 +25,21 @@ internal class Module
     public static extern unsafe void auy(QStringData* p0);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QString* auz(QString* p0, QString* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QString* afa(QString* p0, QString* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe QString* ava(QString* p0, sbyte* p1, int p2);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc", EntryPoint = "free")]
     public static extern unsafe void delete(void* p0);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc", EntryPoint = "free")]
     public static extern unsafe void avb(void* p0);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QString* avc(QString* p0, QString* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QString* avc(QString* p0, sbyte* p1);
-
-    /// <summary>
-    /// UnmanagedType.U1 marshals the result as a single byte, matching a native one-byte bool. The
-    /// default would read a four-byte value and could take unrelated bytes as true.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)]
-    public static extern unsafe bool avd(QString* p0, QString* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)]
-    public static extern unsafe bool ave(QString* p0, QString* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe QGArray* avf(QGArray* p0, QGArray* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe void avg(QGArray* p0);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QGArray* avh(QGArray* p0, QGArray* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe void avi(std.aq* p0);
@@ -334,13 +312,11 @@ internal class Module
     /// Callers such as anu check the returned pointer for null before constructing into the block.
     /// </summary>
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc", EntryPoint = "malloc")]
     public static extern unsafe void* @new(uint p0);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe QObject* aya(QObject* p0, QObject* p1, sbyte* p2);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QMetaObject* ayb();
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ayc(QObject* p0);
@@ -353,12 +329,6 @@ internal class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe QGList* aye(QGList* p0, QGList* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QGList* ayf(QGList* p0, QGList* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void ayg(QGList* p0);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe QString* ayh(QRegExp* p0, QString* p1, int p2);
@@ -390,24 +360,11 @@ internal class Module
     public static extern unsafe void ayp(QGList* p0);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe sbyte* qstrdup(sbyte* p0);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc", EntryPoint = "strcmp")]
     public static extern unsafe int strcmp(sbyte* p0, sbyte* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QDataStream* ayq(QDataStream* p0, sbyte** p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QDataStream* ayr(QDataStream* p0, sbyte* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe sbyte* ays(QString* p0);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void ayt(QGList* p0, void* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc", EntryPoint = "memcpy")]
     public static extern unsafe void* memcpy(void* p0, void* p1, uint p2);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -445,9 +402,6 @@ internal class Module
     public static extern unsafe QGArray* avf(QGArray* p0);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QGArray* azd(QGArray* p0, QGArray* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe QVariant* aze(QVariant* p0, QVariant* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
@@ -479,36 +433,13 @@ internal class Module
     public static extern unsafe bool azn(QDialog* p0, int p1, QUObject* p2);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)]
-    public static extern unsafe bool azo(QDialog* p0, int p1, QUObject* p2);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)]
-    public static extern unsafe bool azp(QDialog* p0, int p1, int p2, QVariant* p3);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void azr();
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void azs();
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QString* auz(QString* p0, sbyte* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe QString* auz(QString* p0, sbyte p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QLNode* azt(QGList* p0, uint p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void azu(QColor* p0, int p1, int p2, int p3);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QFont* azv(QFont* p0, QFont* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void azw(QLayoutItem* p0);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe void azx(QWidget* p0, bool p1);
@@ -637,15 +568,6 @@ internal class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe void bbk(QWidget* p0, QString* p1);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QGList* aye(QGList* p0);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void* bbl(QGList* p0);
-
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void* bbm(QGList* p0);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe int bbn(QDialog* p0);
@@ -935,6 +857,45 @@ internal class Module
     public static unsafe QString* afc(QString* a, QString* str)
     {
         return auz(a, str);
+    }
+
+    // The 26 strings of a CAdapter: the six pending strings, their original and current copies 68
+    // and 136 bytes further on, and the single strings from 204 on.
+    private static readonly int[] adapterStrings = { 4, 8, 12, 24, 28, 32, 72, 76, 80, 92, 96, 100, 140,
+        144, 148, 160, 164, 168, 204, 1236, 1240, 1244, 1300, 1304, 1308, 1500 };
+
+    /// <summary>
+    /// Constructs a CAdapter in a block from @new: every string null, every number, flag and
+    /// buffer zero, and both WMI slots set up by alu.
+    /// </summary>
+    public static unsafe CAdapter* afn(CAdapter* a)
+    {
+        byte* p = (byte*)a;
+        for (int i = 0; i < 1504; i++)
+        {
+            p[i] = 0;
+        }
+        foreach (int offset in adapterStrings)
+        {
+            afa((QString*)(p + offset));
+        }
+        alu((bh*)(p + 1504));
+        alu((bh*)(p + 1508));
+        return a;
+    }
+
+    /// <summary>
+    /// Tears a CAdapter down before it is freed: afb on each of its strings and alv on both WMI
+    /// slots.
+    /// </summary>
+    public static unsafe void afo(CAdapter* a)
+    {
+        foreach (int offset in adapterStrings)
+        {
+            afb((QString*)((byte*)a + offset));
+        }
+        alv((bh*)((byte*)a + 1504));
+        alv((bh*)((byte*)a + 1508));
     }
 
     /// <summary>
@@ -2231,6 +2192,88 @@ internal class Module
     }
 
     /// <summary>
+    /// Constructs a CCmdTools in a block from @new: the destination (60) and MAC address (64)
+    /// strings null, both result flags clear, state 1 and step 0.
+    /// </summary>
+    public static unsafe CCmdTools* ang(CCmdTools* a)
+    {
+        byte* p = (byte*)a;
+        afa((QString*)(p + 60));
+        afa((QString*)(p + 64));
+        *(p + 46) = 0;
+        *(p + 56) = 0;
+        *(sbyte*)(p + 44) = 1;
+        *(p + 45) = 0;
+        return a;
+    }
+
+    /// <summary>
+    /// Starts a check of the destination pstr: it goes into the string at 60, the state to -1 and
+    /// the step to 0, so that each ann call then runs one step.
+    /// </summary>
+    public static unsafe void anh(CCmdTools* a, sbyte* pstr)
+    {
+        byte* p = (byte*)a;
+        avc((QString*)(p + 60), pstr);
+        *(sbyte*)(p + 44) = -1;
+        *(p + 45) = 0;
+    }
+
+    /// <summary>
+    /// Tears a CCmdTools down before it is freed: afb on both of its strings.
+    /// </summary>
+    public static unsafe void ani(CCmdTools* a)
+    {
+        afb((QString*)((byte*)a + 60));
+        afb((QString*)((byte*)a + 64));
+    }
+
+    /// <summary>
+    /// Step 0 of a check: pings the destination at 60 once, and a reply sets the flag at 46. A
+    /// destination that gives no reply or can't be resolved leaves it clear.
+    /// </summary>
+    public static unsafe void ank(CCmdTools* a)
+    {
+        try
+        {
+            if (new Ping().Send(new string(ays((QString*)((byte*)a + 60)))).Status == IPStatus.Success)
+            {
+                *((byte*)a + 46) = 1;
+            }
+        }
+        catch (PingException)
+        {
+        }
+        catch (System.Net.Sockets.SocketException)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Step 1 of a check: looks the destination at 60 up in the neighbour table, whose lines hold
+    /// the IP address, hardware type, flags and hardware address. Where it holds a complete entry
+    /// (flag 2), that hardware address becomes the string at 64 and the flag at 56 is set; else
+    /// both stay as they are.
+    /// </summary>
+    public static unsafe void anl(CCmdTools* a)
+    {
+        byte* p = (byte*)a;
+        string dest = new string(ays((QString*)(p + 60)));
+        foreach (string line in File.ReadAllLines("/proc/net/arp"))
+        {
+            string[] f = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+            if (f.Length > 3 && f[0] == dest && (Convert.ToInt32(f[2], 16) & 2) != 0)
+            {
+                fixed (byte* mac = Encoding.ASCII.GetBytes(f[3] + "\0"))
+                {
+                    avc((QString*)(p + 64), (sbyte*)mac);
+                }
+                *(p + 56) = 1;
+            }
+        }
+    }
+
+    /// <summary>
     /// Advances the command sequence by one step per call while the state byte at 44 is -1; in any
     /// other state the call does nothing. Steps run in the order 0, 1, 2. Step 0 clears the two
     /// result flags at 46 and 56 and calls ank. Step 1 calls anl. Step 2 resets the step to 0 and
@@ -2272,14 +2315,15 @@ internal class Module
     public static unsafe sbyte ano(CCmdTools* a, QString* qstrdestmacadr, bool* destpingrep, bool* destmacres)
     {
         byte* p = (byte*)a;
-        if (*(sbyte*)(p + 44) == 2)
+        sbyte state = *(sbyte*)(p + 44);
+        if (state == 2)
         {
             avc(qstrdestmacadr, (QString*)(p + 64));
             *(byte*)destpingrep = *(p + 46);
             *(byte*)destmacres = *(p + 56);
             *(p + 44) = 1;
         }
-        return *(sbyte*)(p + 44);
+        return state;
     }
 
     /// <summary>
@@ -2289,12 +2333,13 @@ internal class Module
     public static unsafe sbyte ano(CCmdTools* a, QString* qstrdestmacadr)
     {
         byte* p = (byte*)a;
-        if (*(sbyte*)(p + 44) == 2)
+        sbyte state = *(sbyte*)(p + 44);
+        if (state == 2)
         {
             avc(qstrdestmacadr, (QString*)(p + 64));
             *(p + 44) = 1;
         }
-        return *(sbyte*)(p + 44);
+        return state;
     }
 
     public static unsafe ca* anr(ca* a, ca* l)
@@ -2319,7 +2364,7 @@ internal class Module
 
     public static unsafe bs* anx(bs* a, bs* it)
     {
-        *(int*)a = *(int*)it;
+        *(void**)a = *(void**)it;
         return a;
     }
 
@@ -2336,6 +2381,32 @@ internal class Module
             aob(a);
             delete(a);
         }
+    }
+
+    /// <summary>
+    /// Constructs the string list's shared data: a count of 1 (ams) and no nodes, the first-node
+    /// pointer at 4 null.
+    /// </summary>
+    public static unsafe cb* aog(cb* a)
+    {
+        ams((QShared*)a);
+        *(cc**)((byte*)a + 4) = null;
+        return a;
+    }
+
+    /// <summary>
+    /// Destroys the shared data's nodes, each one's next pointer in its first word, through aod.
+    /// </summary>
+    public static unsafe void aob(cb* a)
+    {
+        cc* node = *(cc**)((byte*)a + 4);
+        while (node != null)
+        {
+            cc* next = *(cc**)node;
+            aod(node, 1);
+            node = next;
+        }
+        *(cc**)((byte*)a + 4) = null;
     }
 
     /// <summary>
@@ -2531,7 +2602,7 @@ internal class Module
 
     public static unsafe dt* aov(dt* a, dt* it)
     {
-        *(int*)a = *(int*)it;
+        *(void**)a = *(void**)it;
         return a;
     }
 
@@ -2921,6 +2992,16 @@ internal class Module
         return a;
     }
 
+    /// <summary>
+    /// Constructs an empty adapter list whose deleteItem, the handle at 0, is aug.
+    /// </summary>
+    public static unsafe ck* atn(ck* a)
+    {
+        aye((QGList*)a);
+        *(int*)a = ((IntPtr)GCHandle.Alloc(new Action<IntPtr, IntPtr>((l, d) => aug((ck*)l, (void*)d)))).ToInt32();
+        return a;
+    }
+
     public static unsafe uint ato(ck* a)
     {
         return *(uint*)((byte*)a + 24);
@@ -2979,6 +3060,16 @@ internal class Module
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
         return (CMWmi)handle.Target;
+    }
+
+    /// <summary>
+    /// Constructs an empty event-trap list whose deleteItem, the handle at 0, is auh.
+    /// </summary>
+    public static unsafe dn* aty(dn* a)
+    {
+        aye((QGList*)a);
+        *(int*)a = ((IntPtr)GCHandle.Alloc(new Action<IntPtr, IntPtr>((l, d) => auh((dn*)l, (void*)d)))).ToInt32();
+        return a;
     }
 
     public static unsafe uint atz(dn* a)

@@ -1,0 +1,64 @@
+using System;
+using System.Management;
+using System.Text;
+
+internal partial class Module
+{
+    /// <summary>
+    /// The start: reads one adapter's alert and watchdog settings through CMWmi, checks the alert
+    /// destination with CCmdTools, writes the settings back and tears everything down. A missing
+    /// settings object stops it with exit code 1.
+    /// </summary>
+    public static unsafe int Main(string[] args)
+    {
+        if (args.Length != 3)
+        {
+            Console.WriteLine("usage: Program.exe <alert settings object> <watchdog settings object> <destination>");
+            return 2;
+        }
+        ck* adapters = atn((ck*)@new((uint)sizeof(ck)));
+        apz((QPtrCollection*)adapters, true);
+        CAdapter* adapter = afn((CAdapter*)@new((uint)sizeof(CAdapter)));
+        aok(adapters, adapter);
+        alw((bh*)((byte*)adapter + 1504), new ManagementObject(args[0]));
+        alw((bh*)((byte*)adapter + 1508), new ManagementObject(args[1]));
+        fk wmi;
+        atv(att(&wmi), new CMWmi());
+        CCmdTools* cmdTools = ang((CCmdTools*)@new((uint)sizeof(CCmdTools)));
+        int exitCode = 0;
+        try
+        {
+            atw(&wmi).Get(adapter);
+            Console.WriteLine("read the alert settings from " + args[0] + " and the watchdog settings from " + args[1]);
+            fixed (byte* destination = Encoding.ASCII.GetBytes(args[2] + "\0"))
+            {
+                anh(cmdTools, (sbyte*)destination);
+            }
+            Console.WriteLine("checking the destination " + args[2]);
+            QString macAddress;
+            afa(&macAddress);
+            bool pingReply, macResolved;
+            while (ano(cmdTools, &macAddress, &pingReply, &macResolved) != 2)
+            {
+                ann(cmdTools);
+            }
+            Console.WriteLine(pingReply ? "ping reply: yes" : "ping reply: none");
+            Console.WriteLine(macResolved ? "MAC address: " + new string(ays(&macAddress)) : "MAC address: none found");
+            afb(&macAddress);
+            atw(&wmi).Put(adapter);
+            Console.WriteLine("wrote the alert and watchdog settings back");
+        }
+        catch (ManagementException e)
+        {
+            Console.WriteLine(e.Message);
+            exitCode = 1;
+        }
+        atu(&wmi);
+        atp(adapters);
+        delete(adapters);
+        ani(cmdTools);
+        delete(cmdTools);
+        Console.WriteLine("freed the adapter and the command tool");
+        return exitCode;
+    }
+}
