@@ -1801,7 +1801,7 @@ internal partial class Module
 
     public static unsafe void ajx(CAdapter* a, QString* ip)
     {
-        auz((QString*)((byte*)a + 1500), ip);
+        avc((QString*)((byte*)a + 1500), ip);
     }
 
     public static unsafe QString* ajy(CAdapter* a)
@@ -1935,9 +1935,8 @@ internal partial class Module
     }
 
     /// <summary>
-    /// ako and aks both write the uint at 1248, and akp and akt both read it, so the two name pairs
-    /// share one value. The same holds for akq and aku writing, and akr and akv reading, the uint
-    /// at 1252.
+    /// ako and akp write and read the uint at 1248, akq and akr the one at 1252, aks and akt the one
+    /// at 1256, and aku and akv the one at 1260.
     /// </summary>
     public static unsafe void ako(CAdapter* a, uint value)
     {
@@ -1961,22 +1960,22 @@ internal partial class Module
 
     public static unsafe void aks(CAdapter* a, uint value)
     {
-        *(uint*)((byte*)a + 1248) = value;
+        *(uint*)((byte*)a + 1256) = value;
     }
 
     public static unsafe uint akt(CAdapter* a)
     {
-        return *(uint*)((byte*)a + 1248);
+        return *(uint*)((byte*)a + 1256);
     }
 
     public static unsafe void aku(CAdapter* a, uint value)
     {
-        *(uint*)((byte*)a + 1252) = value;
+        *(uint*)((byte*)a + 1260) = value;
     }
 
     public static unsafe uint akv(CAdapter* a)
     {
-        return *(uint*)((byte*)a + 1252);
+        return *(uint*)((byte*)a + 1260);
     }
 
     /// <summary>
