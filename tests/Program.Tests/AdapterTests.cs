@@ -29,8 +29,7 @@ public unsafe class AdapterTests
         Module.afr(a);
         Assert.Equal("copied", Native.Text(Module.agh(a)));
         Module.afb(&ret);
-        Module.afo(a);
-        Module.delete(a);
+        Native.Free(a);
     }
 
     [Fact]
@@ -63,10 +62,8 @@ public unsafe class AdapterTests
         Module.ahw(a, 0);
         Assert.True(Module.ahy(a, &retuint));
         Assert.Equal(new uint[] { 9, 9, 9 }, new[] { Module.ahv(a), Module.ahx(a), retuint });
-        Module.afo(a);
-        Module.afo(b);
-        Module.delete(a);
-        Module.delete(b);
+        Native.Free(a);
+        Native.Free(b);
     }
 
     [Fact]
@@ -88,8 +85,7 @@ public unsafe class AdapterTests
         Module.ahi(a, 3);
         Module.afu(a);
         Assert.Equal(3, Module.ahh(a));
-        Module.afo(a);
-        Module.delete(a);
+        Native.Free(a);
     }
 
     [Fact]
@@ -122,8 +118,7 @@ public unsafe class AdapterTests
         Module.aka(a, frame, 2);
         Module.ajw(a, &pBuff, &len);
         Assert.Equal(new byte[] { 9, 9, 0, 0 }, new[] { pBuff[0], pBuff[1], pBuff[2], pBuff[127] });
-        Module.afo(a);
-        Module.delete(a);
+        Native.Free(a);
     }
 
     [Fact]
@@ -139,8 +134,7 @@ public unsafe class AdapterTests
         Module.akf(a, &pBuff, &len);
         Assert.Equal(1024U, len);
         Assert.Equal(3, pBuff[1023]);
-        Module.afo(a);
-        Module.delete(a);
+        Native.Free(a);
     }
 
     [Fact]
@@ -168,8 +162,7 @@ public unsafe class AdapterTests
         Module.ajt(a);
         Assert.Equal(0, Module.ajr(a));
         Module.afb(&ip);
-        Module.afo(a);
-        Module.delete(a);
+        Native.Free(a);
     }
 
     [Fact]
@@ -188,7 +181,6 @@ public unsafe class AdapterTests
         Assert.Same(wmi, Module.atw(&slot));
         Module.atu(&slot);
         Assert.Equal(0, *(int*)&slot);
-        Module.afo(a);
-        Module.delete(a);
+        Native.Free(a);
     }
 }

@@ -45,8 +45,7 @@ public unsafe class ListTests
         GC.Collect();
         GC.WaitForPendingFinalizers();
         Assert.True(settings.IsAlive);
-        Module.afo(adapter);
-        Module.delete(adapter);
+        Native.Free(adapter);
     }
 
     [Fact]

@@ -13,6 +13,15 @@ static unsafe class Native
         return Module.afn((CAdapter*)Module.@new((uint)sizeof(CAdapter)));
     }
 
+    /// <summary>
+    /// Tears the adapter down and frees it, as the adapter list's deleteItem does.
+    /// </summary>
+    public static void Free(CAdapter* a)
+    {
+        Module.afo(a);
+        Module.delete(a);
+    }
+
     public static byte* Zeroed(int size)
     {
         byte* p = (byte*)Module.@new((uint)size);

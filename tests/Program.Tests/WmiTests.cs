@@ -26,10 +26,8 @@ public unsafe class WmiTests
         new CMWmi().Get(read);
         Assert.Equal("127.0.0.1", Module.afp(read)["Destination"]);
         Assert.Equal("30", Module.afq(read)["Timeout"]);
-        Module.afo(written);
-        Module.afo(read);
-        Module.delete(written);
-        Module.delete(read);
+        Native.Free(written);
+        Native.Free(read);
     }
 
     [Fact]
@@ -40,7 +38,6 @@ public unsafe class WmiTests
         Module.afq(a)["Timeout"] = "5";
         Assert.Throws<ManagementException>(() => new CMWmi().Get(a));
         Assert.Equal("5", Module.afq(a)["Timeout"]);
-        Module.afo(a);
-        Module.delete(a);
+        Native.Free(a);
     }
 }
