@@ -2526,7 +2526,7 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Header fields: aon copies 6 bytes to offset 0, aoo 6 bytes to 6, aop 6 bytes to 12, aoq 4
+    /// Header fields: aon copies 6 bytes to offset 0, aoo 6 bytes to 6, aop 16 bytes to 12, aoq 4
     /// bytes to 28 and aor 2 bytes to 32. Each one returns true in every case, and its source must
     /// hold at least that many bytes.
     /// </summary>
@@ -2547,7 +2547,7 @@ internal partial class Module
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe bool aop(CPet* a, byte* pGuid)
     {
-        memcpy((byte*)a + 12, pGuid, 6);
+        memcpy((byte*)a + 12, pGuid, 16);
         return true;
     }
 

@@ -8,7 +8,7 @@ public unsafe class EventTrapFrameTests
         CPet* pet = (CPet*)Native.Zeroed(sizeof(CPet));
         byte* eventData = stackalloc byte[8];
         byte* customField = stackalloc byte[64];
-        byte* header = stackalloc byte[6];
+        byte* header = stackalloc byte[16];
         for (int i = 0; i < 64; i++)
         {
             customField[i] = (byte)(100 + i);
@@ -17,7 +17,7 @@ public unsafe class EventTrapFrameTests
         {
             eventData[i] = (byte)(50 + i);
         }
-        for (int i = 0; i < 6; i++)
+        for (int i = 0; i < 16; i++)
         {
             header[i] = (byte)(200 + i);
         }
@@ -29,6 +29,7 @@ public unsafe class EventTrapFrameTests
         Assert.True(Module.aor(pet, header));
         byte* p = (byte*)pet;
         Assert.Equal(new byte[] { 200, 201, 202, 203, 204, 205 }, Bytes(p + 6, 6));
+        Assert.Equal(Bytes(header, 16), Bytes(p + 12, 16));
         Assert.Equal(new byte[] { 200, 201, 202, 203 }, Bytes(p + 28, 4));
         Assert.Equal(new byte[] { 200, 201, 1, 2 }, Bytes(p + 32, 4));
 
