@@ -20,8 +20,8 @@ unsafe class CMWmi
 	/// </summary>
 	public void Get(CAdapter *pcAdapter)
 	{
-		Module.afp(pcAdapter).Get();
-		Module.afq(pcAdapter).Get();
+		Module.AlertSettingsOf(pcAdapter).Get();
+		Module.WatchdogSettingsOf(pcAdapter).Get();
 	}
 
 
@@ -30,8 +30,8 @@ unsafe class CMWmi
 	/// </summary>
 	public void Put(CAdapter* pcAdapter)
 	{
-		Module.afp(pcAdapter).Put();
-		Module.afq(pcAdapter).Put();
+		Module.AlertSettingsOf(pcAdapter).Put();
+		Module.WatchdogSettingsOf(pcAdapter).Put();
 	}
 
 	public void __dtor()

@@ -16,36 +16,36 @@ internal partial class Module
             Console.WriteLine("usage: Program.exe <alert settings object> <watchdog settings object> <destination>");
             return 2;
         }
-        ck* adapters = atn((ck*)@new((uint)sizeof(ck)));
-        apz((QPtrCollection*)adapters, true);
-        CAdapter* adapter = afn((CAdapter*)@new((uint)sizeof(CAdapter)));
-        aok(adapters, adapter);
-        alw((bh*)((byte*)adapter + 1504), new ManagementObject(args[0]));
-        alw((bh*)((byte*)adapter + 1508), new ManagementObject(args[1]));
-        fk wmi;
-        atv(att(&wmi), new CMWmi());
-        CCmdTools* cmdTools = ang((CCmdTools*)@new((uint)sizeof(CCmdTools)));
+        AdapterList* adapters = AdapterListConstruct((AdapterList*)@new((uint)sizeof(AdapterList)));
+        QPtrCollectionSetAutoDelete((QPtrCollection*)adapters, true);
+        CAdapter* adapter = AdapterConstruct((CAdapter*)@new((uint)sizeof(CAdapter)));
+        AdapterListAppend(adapters, adapter);
+        ManagementObjectHandleAssign((ManagementObjectHandle*)((byte*)adapter + 1504), new ManagementObject(args[0]));
+        ManagementObjectHandleAssign((ManagementObjectHandle*)((byte*)adapter + 1508), new ManagementObject(args[1]));
+        CMWmiHandle wmi;
+        CMWmiHandleAssign(CMWmiHandleConstruct(&wmi), new CMWmi());
+        CCmdTools* cmdTools = CmdToolsConstruct((CCmdTools*)@new((uint)sizeof(CCmdTools)));
         int exitCode = 0;
         try
         {
-            atw(&wmi).Get(adapter);
+            CMWmiHandleTarget(&wmi).Get(adapter);
             Console.WriteLine("read the alert settings from " + args[0] + " and the watchdog settings from " + args[1]);
             fixed (byte* destination = Encoding.ASCII.GetBytes(args[2] + "\0"))
             {
-                anh(cmdTools, (sbyte*)destination);
+                CmdToolsStartCheck(cmdTools, (sbyte*)destination);
             }
             Console.WriteLine("checking the destination " + args[2]);
             QString macAddress;
-            afa(&macAddress);
+            QStringConstruct(&macAddress);
             bool pingReply, macResolved;
-            while (ano(cmdTools, &macAddress, &pingReply, &macResolved) != 2)
+            while (CmdToolsResult(cmdTools, &macAddress, &pingReply, &macResolved) != 2)
             {
-                ann(cmdTools);
+                CmdToolsStep(cmdTools);
             }
             Console.WriteLine(pingReply ? "ping reply: yes" : "ping reply: none");
-            Console.WriteLine(macResolved ? "MAC address: " + new string(ays(&macAddress)) : "MAC address: none found");
-            afb(&macAddress);
-            atw(&wmi).Put(adapter);
+            Console.WriteLine(macResolved ? "MAC address: " + new string(QStringLatin1(&macAddress)) : "MAC address: none found");
+            QStringDestroy(&macAddress);
+            CMWmiHandleTarget(&wmi).Put(adapter);
             Console.WriteLine("wrote the alert and watchdog settings back");
         }
         catch (ManagementException e)
@@ -53,10 +53,10 @@ internal partial class Module
             Console.WriteLine(e.Message);
             exitCode = 1;
         }
-        atu(&wmi);
-        atp(adapters);
+        CMWmiHandleDestroy(&wmi);
+        AdapterListClear(adapters);
         delete(adapters);
-        ani(cmdTools);
+        CmdToolsDestroy(cmdTools);
         delete(cmdTools);
         Console.WriteLine("freed the adapter and the command tool");
         return exitCode;

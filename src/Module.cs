@@ -33,7 +33,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     [DllImport("libc", EntryPoint = "free")]
-    public static extern unsafe void avb(void* p0);
+    public static extern unsafe void free(void* p0);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe QGArray* avf(QGArray* p0, QGArray* p1);
@@ -309,7 +309,8 @@ internal partial class Module
     public static extern unsafe QProcess* axz(QProcess* p0, QObject* p1, sbyte* p2);
 
     /// <summary>
-    /// Callers such as anu check the returned pointer for null before constructing into the block.
+    /// Callers such as StringListConstruct check the returned pointer for null before constructing
+    /// into the block.
     /// </summary>
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     [DllImport("libc", EntryPoint = "malloc")]
@@ -322,13 +323,13 @@ internal partial class Module
     public static extern unsafe void ayc(QObject* p0);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QString* afa(QString* p0, sbyte* p1);
+    public static extern unsafe QString* QStringConstruct(QString* p0, sbyte* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ayd(QProcess* p0);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QGList* aye(QGList* p0, QGList* p1);
+    public static extern unsafe QGList* QGListConstruct(QGList* p0, QGList* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe QString* ayh(QRegExp* p0, QString* p1, int p2);
@@ -439,7 +440,7 @@ internal partial class Module
     public static extern void azs();
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe QString* auz(QString* p0, sbyte p1);
+    public static extern unsafe QString* QStringAppend(QString* p0, sbyte p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe void azx(QWidget* p0, bool p1);
@@ -540,7 +541,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    public static extern unsafe bool ave(QString* p0, sbyte* p1);
+    public static extern unsafe bool QStringNotEquals(QString* p0, sbyte* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe QString* bbc(QString* p0, QString* p1, QString* p2, QWidget* p3, sbyte* p4, QString* p5, QString* p6, bool p7);
@@ -760,7 +761,7 @@ internal partial class Module
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    public static extern unsafe bool avd(QString* p0, sbyte* p1);
+    public static extern unsafe bool QStringEquals(QString* p0, sbyte* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern unsafe QString* bdw(QDomNode* p0, QString* p1);
@@ -820,7 +821,7 @@ internal partial class Module
     public static extern uint _WinMainCRTStartup();
 
     // Functions
-    public static unsafe void aet(QShared* a)
+    public static unsafe void QSharedRef(QShared* a)
     {
         *(int*)a += 1;
     }
@@ -832,31 +833,31 @@ internal partial class Module
     /// at 0 goes to -1 and returns false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aeu(QShared* a)
+    public static unsafe bool QSharedDeref(QShared* a)
     {
         *(int*)a -= 1;
         return *(int*)a == 0;
     }
 
-    public static unsafe void aex(std.aj.sentry* a)
+    public static unsafe void SentryDestroy(std.aj.sentry* a)
     {
-        alq((std.aj._Sentry_base*)a);
+        SentryBaseDestroy((std.aj._Sentry_base*)a);
     }
 
-    public static unsafe void aey(std.ak.sentry* a)
+    public static unsafe void SentryDestroy(std.ak.sentry* a)
     {
-        alt((std.ak._Sentry_base*)a);
+        SentryBaseDestroy((std.ak._Sentry_base*)a);
     }
 
-    public static unsafe QChar* aez(QChar* a, QChar* c)
+    public static unsafe QChar* QCharAssign(QChar* a, QChar* c)
     {
         *(ushort*)a = *(ushort*)c;
         return a;
     }
 
-    public static unsafe QString* afc(QString* a, QString* str)
+    public static unsafe QString* QStringAddAssign(QString* a, QString* str)
     {
-        return auz(a, str);
+        return QStringAppend(a, str);
     }
 
     // The 26 strings of a CAdapter: the six pending strings, their original and current copies 68
@@ -866,9 +867,9 @@ internal partial class Module
 
     /// <summary>
     /// Constructs a CAdapter in a block from @new: every string null, every number, flag and
-    /// buffer zero, and both WMI slots set up by alu.
+    /// buffer zero, and both WMI slots set up by ManagementObjectHandleConstruct.
     /// </summary>
-    public static unsafe CAdapter* afn(CAdapter* a)
+    public static unsafe CAdapter* AdapterConstruct(CAdapter* a)
     {
         byte* p = (byte*)a;
         for (int i = 0; i < 1504; i++)
@@ -877,71 +878,73 @@ internal partial class Module
         }
         foreach (int offset in adapterStrings)
         {
-            afa((QString*)(p + offset));
+            QStringConstruct((QString*)(p + offset));
         }
-        alu((bh*)(p + 1504));
-        alu((bh*)(p + 1508));
+        ManagementObjectHandleConstruct((ManagementObjectHandle*)(p + 1504));
+        ManagementObjectHandleConstruct((ManagementObjectHandle*)(p + 1508));
         return a;
     }
 
     /// <summary>
-    /// Tears a CAdapter down before it is freed: afb on each of its strings and alv on both WMI
-    /// slots.
+    /// Tears a CAdapter down before it is freed: QStringDestroy on each of its strings and
+    /// ManagementObjectHandleDestroy on both WMI slots.
     /// </summary>
-    public static unsafe void afo(CAdapter* a)
+    public static unsafe void AdapterDestroy(CAdapter* a)
     {
         foreach (int offset in adapterStrings)
         {
-            afb((QString*)((byte*)a + offset));
+            QStringDestroy((QString*)((byte*)a + offset));
         }
-        alv((bh*)((byte*)a + 1504));
-        alv((bh*)((byte*)a + 1508));
+        ManagementObjectHandleDestroy((ManagementObjectHandle*)((byte*)a + 1504));
+        ManagementObjectHandleDestroy((ManagementObjectHandle*)((byte*)a + 1508));
     }
 
     /// <summary>
-    /// Returns the ManagementObject held by the handle slot at 1504; afq uses the slot at 1508. A
-    /// slot set up by alu yields null until alw stores an object in it.
+    /// Returns the ManagementObject held by the handle slot at 1504; WatchdogSettingsOf uses the
+    /// slot at 1508. A slot set up by ManagementObjectHandleConstruct yields null until
+    /// ManagementObjectHandleAssign stores an object in it.
     /// </summary>
-    public static unsafe System.Management.ManagementObject afp(CAdapter* a)
+    public static unsafe System.Management.ManagementObject AlertSettingsOf(CAdapter* a)
     {
-        return alx((bh*)((byte*)a + 1504));
+        return ManagementObjectHandleTarget((ManagementObjectHandle*)((byte*)a + 1504));
     }
 
-    public static unsafe System.Management.ManagementObject afq(CAdapter* a)
+    public static unsafe System.Management.ManagementObject WatchdogSettingsOf(CAdapter* a)
     {
-        return alx((bh*)((byte*)a + 1508));
+        return ManagementObjectHandleTarget((ManagementObjectHandle*)((byte*)a + 1508));
     }
 
     /// <summary>
     /// A CAdapter begins with three 68-byte copies of the adjustable settings: pending at 0,
     /// original at 68 and current at 136. Each setter family below writes one copy, and each commit
-    /// method moves the pending value into the other two. afr copies pending into current.
+    /// method moves the pending value into the other two. AdapterPendingToCurrent copies pending
+    /// into current.
     /// </summary>
-    public static unsafe void afr(CAdapter* a)
+    public static unsafe void AdapterPendingToCurrent(CAdapter* a)
     {
-        afs((CAdapter.SAdapAdjData*)((byte*)a + 136), (CAdapter.SAdapAdjData*)a);
+        AdapterDataAssign((CAdapter.SAdapAdjData*)((byte*)a + 136), (CAdapter.SAdapAdjData*)a);
     }
 
     /// <summary>
     /// Copies the 68-byte settings block b into a, field by field, and returns a. The QString
-    /// members at 4, 8, 12, 24, 28 and 32 go through avc, while the flags and numbers are copied
-    /// directly. The padding bytes between fields are left untouched. A field added to SAdapAdjData
-    /// is not copied unless it is added here as well.
+    /// members at 4, 8, 12, 24, 28 and 32 go through QStringAssign, while the flags and numbers are
+    /// copied directly. The padding bytes between fields are left untouched. A field added to
+    /// SAdapAdjData is not copied unless it is added here as well.
     /// </summary>
-    public static unsafe CAdapter.SAdapAdjData* afs(CAdapter.SAdapAdjData* a, CAdapter.SAdapAdjData* b)
+    public static unsafe CAdapter.SAdapAdjData* AdapterDataAssign(CAdapter.SAdapAdjData* a, CAdapter.SAdapAdjData* b)
     {
         byte* dst = (byte*)a;
         byte* src = (byte*)b;
         *dst = *src;
-        avc((QString*)(dst + 4), (QString*)(src + 4));
-        avc((QString*)(dst + 8), (QString*)(src + 8));
-        avc((QString*)(dst + 12), (QString*)(src + 12));
+        QStringAssign((QString*)(dst + 4), (QString*)(src + 4));
+        QStringAssign((QString*)(dst + 8), (QString*)(src + 8));
+        QStringAssign((QString*)(dst + 12), (QString*)(src + 12));
         *(ushort*)(dst + 16) = *(ushort*)(src + 16);
         *(ushort*)(dst + 18) = *(ushort*)(src + 18);
         *(dst + 20) = *(src + 20);
-        avc((QString*)(dst + 24), (QString*)(src + 24));
-        avc((QString*)(dst + 28), (QString*)(src + 28));
-        avc((QString*)(dst + 32), (QString*)(src + 32));
+        QStringAssign((QString*)(dst + 24), (QString*)(src + 24));
+        QStringAssign((QString*)(dst + 28), (QString*)(src + 28));
+        QStringAssign((QString*)(dst + 32), (QString*)(src + 32));
         *(dst + 36) = *(src + 36);
         *(int*)(dst + 40) = *(int*)(src + 40);
         *(dst + 44) = *(src + 44);
@@ -958,53 +961,54 @@ internal partial class Module
     /// Copies pending into original. Afterwards every commit method returns false, because pending
     /// equals original, until a pending value is changed again.
     /// </summary>
-    public static unsafe void aft(CAdapter* a)
+    public static unsafe void AdapterPendingToOriginal(CAdapter* a)
     {
-        afs((CAdapter.SAdapAdjData*)((byte*)a + 68), (CAdapter.SAdapAdjData*)a);
+        AdapterDataAssign((CAdapter.SAdapAdjData*)((byte*)a + 68), (CAdapter.SAdapAdjData*)a);
     }
 
     /// <summary>
     /// Copies current into original. Afterwards the "current still equals original" test in the
     /// commit methods holds for every field.
     /// </summary>
-    public static unsafe void afu(CAdapter* a)
+    public static unsafe void AdapterCurrentToOriginal(CAdapter* a)
     {
-        afs((CAdapter.SAdapAdjData*)((byte*)a + 68), (CAdapter.SAdapAdjData*)((byte*)a + 136));
+        AdapterDataAssign((CAdapter.SAdapAdjData*)((byte*)a + 68), (CAdapter.SAdapAdjData*)((byte*)a + 136));
     }
 
     /// <summary>
-    /// Sets the pending copy of the flag at offset 0. afx and afz below write the same flag in the
-    /// original (68) and current (136) copies.
+    /// Sets the pending copy of the flag at offset 0. AdapterSetOriginalFlag0 and
+    /// AdapterSetCurrentFlag0 below write the same flag in the original (68) and current (136)
+    /// copies.
     /// </summary>
-    public static unsafe void afv(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetPendingFlag0(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)a = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool afw(CAdapter* a)
+    public static unsafe bool AdapterPendingFlag0(CAdapter* a)
     {
         return *(byte*)a != 0;
     }
 
-    public static unsafe void afx(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetOriginalFlag0(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)((byte*)a + 68) = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool afy(CAdapter* a)
+    public static unsafe bool AdapterOriginalFlag0(CAdapter* a)
     {
         return *((byte*)a + 68) != 0;
     }
 
-    public static unsafe void afz(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetCurrentFlag0(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)((byte*)a + 136) = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aga(CAdapter* a)
+    public static unsafe bool AdapterCurrentFlag0(CAdapter* a)
     {
         return *((byte*)a + 136) != 0;
     }
@@ -1016,7 +1020,7 @@ internal partial class Module
     /// and the result is true. Otherwise nothing is written, retbool included.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool agb(CAdapter* a, bool* retbool)
+    public static unsafe bool AdapterCommitFlag0(CAdapter* a, bool* retbool)
     {
         byte* p = (byte*)a;
         // Flags are compared as raw bytes, so a stored nonzero value other than 1 counts as
@@ -1035,55 +1039,56 @@ internal partial class Module
     }
 
     /// <summary>
-    /// String field with pending at 4, original at 72 and current at 140; agi commits it.
+    /// String field with pending at 4, original at 72 and current at 140; AdapterCommitString4
+    /// commits it.
     /// </summary>
-    public static unsafe void agc(CAdapter* a, sbyte* pstr)
+    public static unsafe void AdapterSetPendingString4(CAdapter* a, sbyte* pstr)
     {
-        avc((QString*)((byte*)a + 4), pstr);
+        QStringAssign((QString*)((byte*)a + 4), pstr);
     }
 
-    public static unsafe QString* agd(CAdapter* a)
+    public static unsafe QString* AdapterPendingString4(CAdapter* a)
     {
         return (QString*)((byte*)a + 4);
     }
 
-    public static unsafe void age(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetOriginalString4(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 72), qstr);
+        QStringAssign((QString*)((byte*)a + 72), qstr);
     }
 
-    public static unsafe QString* agf(CAdapter* a)
+    public static unsafe QString* AdapterOriginalString4(CAdapter* a)
     {
         return (QString*)((byte*)a + 72);
     }
 
-    public static unsafe void agg(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetCurrentString4(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 140), qstr);
+        QStringAssign((QString*)((byte*)a + 140), qstr);
     }
 
-    public static unsafe QString* agh(CAdapter* a)
+    public static unsafe QString* AdapterCurrentString4(CAdapter* a)
     {
         return (QString*)((byte*)a + 140);
     }
 
     /// <summary>
-    /// Same three-copy commit as agb, for the string at 4 (pending), 72 (original) and 140
-    /// (current). The two tests are made by ave and avd. When both hold, original and current take
-    /// the pending string, retqstr receives it too, and the result is true. Otherwise none of the
-    /// strings is written, retqstr included.
+    /// Same three-copy commit as AdapterCommitFlag0, for the string at 4 (pending), 72 (original)
+    /// and 140 (current). The two tests are made by QStringNotEquals and QStringEquals. When both
+    /// hold, original and current take the pending string, retqstr receives it too, and the result
+    /// is true. Otherwise none of the strings is written, retqstr included.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool agi(CAdapter* a, QString* retqstr)
+    public static unsafe bool AdapterCommitString4(CAdapter* a, QString* retqstr)
     {
         QString* slot = (QString*)((byte*)a + 4);
         QString* original = (QString*)((byte*)a + 72);
         QString* current = (QString*)((byte*)a + 140);
-        if (ave(slot, original) && avd(current, original))
+        if (QStringNotEquals(slot, original) && QStringEquals(current, original))
         {
-            avc(original, slot);
-            avc(current, slot);
-            avc(retqstr, slot);
+            QStringAssign(original, slot);
+            QStringAssign(current, slot);
+            QStringAssign(retqstr, slot);
             return true;
         }
         return false;
@@ -1091,109 +1096,112 @@ internal partial class Module
 
     /// <summary>
     /// String field with pending at 8, original at 76 and current at 144; both overloads write the
-    /// pending copy, and agp commits it.
+    /// pending copy, and AdapterCommitString8 commits it.
     /// </summary>
-    public static unsafe void agj(CAdapter* a, sbyte* pstr)
+    public static unsafe void AdapterSetPendingString8(CAdapter* a, sbyte* pstr)
     {
-        avc((QString*)((byte*)a + 8), pstr);
+        QStringAssign((QString*)((byte*)a + 8), pstr);
     }
 
-    public static unsafe void agj(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetPendingString8(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 8), qstr);
+        QStringAssign((QString*)((byte*)a + 8), qstr);
     }
 
-    public static unsafe QString* agk(CAdapter* a)
+    public static unsafe QString* AdapterPendingString8(CAdapter* a)
     {
         return (QString*)((byte*)a + 8);
     }
 
-    public static unsafe void agl(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetOriginalString8(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 76), qstr);
+        QStringAssign((QString*)((byte*)a + 76), qstr);
     }
 
-    public static unsafe QString* agm(CAdapter* a)
+    public static unsafe QString* AdapterOriginalString8(CAdapter* a)
     {
         return (QString*)((byte*)a + 76);
     }
 
-    public static unsafe void agn(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetCurrentString8(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 144), qstr);
+        QStringAssign((QString*)((byte*)a + 144), qstr);
     }
 
-    public static unsafe QString* ago(CAdapter* a)
+    public static unsafe QString* AdapterCurrentString8(CAdapter* a)
     {
         return (QString*)((byte*)a + 144);
     }
 
     /// <summary>
-    /// Same commit as agi for the string at 8 (pending), 76 (original) and 144 (current).
+    /// Same commit as AdapterCommitString4 for the string at 8 (pending), 76 (original) and 144
+    /// (current).
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool agp(CAdapter* a, QString* retqstr)
+    public static unsafe bool AdapterCommitString8(CAdapter* a, QString* retqstr)
     {
         QString* slot = (QString*)((byte*)a + 8);
         QString* original = (QString*)((byte*)a + 76);
         QString* current = (QString*)((byte*)a + 144);
-        if (ave(slot, original) && avd(current, original))
+        if (QStringNotEquals(slot, original) && QStringEquals(current, original))
         {
-            avc(original, slot);
-            avc(current, slot);
-            avc(retqstr, slot);
+            QStringAssign(original, slot);
+            QStringAssign(current, slot);
+            QStringAssign(retqstr, slot);
             return true;
         }
         return false;
     }
 
     /// <summary>
-    /// String field with pending at 12, original at 80 and current at 148; agw commits it.
+    /// String field with pending at 12, original at 80 and current at 148; AdapterCommitString12
+    /// commits it.
     /// </summary>
-    public static unsafe void agq(CAdapter* a, sbyte* pstr)
+    public static unsafe void AdapterSetPendingString12(CAdapter* a, sbyte* pstr)
     {
-        avc((QString*)((byte*)a + 12), pstr);
+        QStringAssign((QString*)((byte*)a + 12), pstr);
     }
 
-    public static unsafe QString* agr(CAdapter* a)
+    public static unsafe QString* AdapterPendingString12(CAdapter* a)
     {
         return (QString*)((byte*)a + 12);
     }
 
-    public static unsafe void ags(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetOriginalString12(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 80), qstr);
+        QStringAssign((QString*)((byte*)a + 80), qstr);
     }
 
-    public static unsafe QString* agt(CAdapter* a)
+    public static unsafe QString* AdapterOriginalString12(CAdapter* a)
     {
         return (QString*)((byte*)a + 80);
     }
 
-    public static unsafe void agu(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetCurrentString12(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 148), qstr);
+        QStringAssign((QString*)((byte*)a + 148), qstr);
     }
 
-    public static unsafe QString* agv(CAdapter* a)
+    public static unsafe QString* AdapterCurrentString12(CAdapter* a)
     {
         return (QString*)((byte*)a + 148);
     }
 
     /// <summary>
-    /// Same commit as agi for the string at 12 (pending), 80 (original) and 148 (current).
+    /// Same commit as AdapterCommitString4 for the string at 12 (pending), 80 (original) and 148
+    /// (current).
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool agw(CAdapter* a, QString* retqstr)
+    public static unsafe bool AdapterCommitString12(CAdapter* a, QString* retqstr)
     {
         QString* slot = (QString*)((byte*)a + 12);
         QString* original = (QString*)((byte*)a + 80);
         QString* current = (QString*)((byte*)a + 148);
-        if (ave(slot, original) && avd(current, original))
+        if (QStringNotEquals(slot, original) && QStringEquals(current, original))
         {
-            avc(original, slot);
-            avc(current, slot);
-            avc(retqstr, slot);
+            QStringAssign(original, slot);
+            QStringAssign(current, slot);
+            QStringAssign(retqstr, slot);
             return true;
         }
         return false;
@@ -1203,43 +1211,43 @@ internal partial class Module
     /// Pending (16), original (84) and current (152) copies of one ushort setting. Each copy sits
     /// 68 bytes after the previous one, as every field in the block does.
     /// </summary>
-    public static unsafe void agx(CAdapter* a, ushort value)
+    public static unsafe void AdapterSetPendingUShort16(CAdapter* a, ushort value)
     {
         *(ushort*)((byte*)a + 16) = value;
     }
 
-    public static unsafe ushort agy(CAdapter* a)
+    public static unsafe ushort AdapterPendingUShort16(CAdapter* a)
     {
         return *(ushort*)((byte*)a + 16);
     }
 
-    public static unsafe void agz(CAdapter* a, ushort value)
+    public static unsafe void AdapterSetOriginalUShort16(CAdapter* a, ushort value)
     {
         *(ushort*)((byte*)a + 84) = value;
     }
 
-    public static unsafe ushort aha(CAdapter* a)
+    public static unsafe ushort AdapterOriginalUShort16(CAdapter* a)
     {
         return *(ushort*)((byte*)a + 84);
     }
 
-    public static unsafe void ahb(CAdapter* a, ushort value)
+    public static unsafe void AdapterSetCurrentUShort16(CAdapter* a, ushort value)
     {
         *(ushort*)((byte*)a + 152) = value;
     }
 
-    public static unsafe ushort ahc(CAdapter* a)
+    public static unsafe ushort AdapterCurrentUShort16(CAdapter* a)
     {
         return *(ushort*)((byte*)a + 152);
     }
 
     /// <summary>
-    /// Commit for the ushort at 16/84/152, following the same rule as agb. Example: pending 623,
-    /// original 664, current 664 stores 623 in original and current and returns true. Nothing is
-    /// written to retvalue when it returns false.
+    /// Commit for the ushort at 16/84/152, following the same rule as AdapterCommitFlag0. Example:
+    /// pending 623, original 664, current 664 stores 623 in original and current and returns true.
+    /// Nothing is written to retvalue when it returns false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ahd(CAdapter* a, ushort* retvalue)
+    public static unsafe bool AdapterCommitUShort16(CAdapter* a, ushort* retvalue)
     {
         byte* p = (byte*)a;
         ushort slot = *(ushort*)(p + 16);
@@ -1257,41 +1265,41 @@ internal partial class Module
     /// <summary>
     /// ushort setting with pending at 18, original at 86 and current at 154.
     /// </summary>
-    public static unsafe void ahe(CAdapter* a, ushort value)
+    public static unsafe void AdapterSetPendingUShort18(CAdapter* a, ushort value)
     {
         *(ushort*)((byte*)a + 18) = value;
     }
 
-    public static unsafe ushort ahf(CAdapter* a)
+    public static unsafe ushort AdapterPendingUShort18(CAdapter* a)
     {
         return *(ushort*)((byte*)a + 18);
     }
 
-    public static unsafe void ahg(CAdapter* a, ushort value)
+    public static unsafe void AdapterSetOriginalUShort18(CAdapter* a, ushort value)
     {
         *(ushort*)((byte*)a + 86) = value;
     }
 
-    public static unsafe ushort ahh(CAdapter* a)
+    public static unsafe ushort AdapterOriginalUShort18(CAdapter* a)
     {
         return *(ushort*)((byte*)a + 86);
     }
 
-    public static unsafe void ahi(CAdapter* a, ushort value)
+    public static unsafe void AdapterSetCurrentUShort18(CAdapter* a, ushort value)
     {
         *(ushort*)((byte*)a + 154) = value;
     }
 
-    public static unsafe ushort ahj(CAdapter* a)
+    public static unsafe ushort AdapterCurrentUShort18(CAdapter* a)
     {
         return *(ushort*)((byte*)a + 154);
     }
 
     /// <summary>
-    /// Commit for the ushort at 18/86/154, following the same rule as agb.
+    /// Commit for the ushort at 18/86/154, following the same rule as AdapterCommitFlag0.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ahk(CAdapter* a, ushort* retvalue)
+    public static unsafe bool AdapterCommitUShort18(CAdapter* a, ushort* retvalue)
     {
         byte* p = (byte*)a;
         ushort slot = *(ushort*)(p + 18);
@@ -1309,44 +1317,44 @@ internal partial class Module
     /// <summary>
     /// Flag with pending at 44, original at 112 and current at 180.
     /// </summary>
-    public static unsafe void ahl(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetPendingFlag44(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)((byte*)a + 44) = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ahm(CAdapter* a)
+    public static unsafe bool AdapterPendingFlag44(CAdapter* a)
     {
         return *((byte*)a + 44) != 0;
     }
 
-    public static unsafe void ahn(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetOriginalFlag44(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)((byte*)a + 112) = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aho(CAdapter* a)
+    public static unsafe bool AdapterOriginalFlag44(CAdapter* a)
     {
         return *((byte*)a + 112) != 0;
     }
 
-    public static unsafe void ahp(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetCurrentFlag44(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)((byte*)a + 180) = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ahq(CAdapter* a)
+    public static unsafe bool AdapterCurrentFlag44(CAdapter* a)
     {
         return *((byte*)a + 180) != 0;
     }
 
     /// <summary>
-    /// Commit for the flag at 44/112/180, with the same raw-byte comparison as agb.
+    /// Commit for the flag at 44/112/180, with the same raw-byte comparison as AdapterCommitFlag0.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ahr(CAdapter* a, bool* retbool)
+    public static unsafe bool AdapterCommitFlag44(CAdapter* a, bool* retbool)
     {
         byte* p = (byte*)a;
         byte slot = *(p + 44);
@@ -1364,41 +1372,41 @@ internal partial class Module
     /// <summary>
     /// uint setting with pending at 48, original at 116 and current at 184.
     /// </summary>
-    public static unsafe void ahs(CAdapter* a, uint value)
+    public static unsafe void AdapterSetPendingUInt48(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 48) = value;
     }
 
-    public static unsafe uint aht(CAdapter* a)
+    public static unsafe uint AdapterPendingUInt48(CAdapter* a)
     {
         return *(uint*)((byte*)a + 48);
     }
 
-    public static unsafe void ahu(CAdapter* a, uint value)
+    public static unsafe void AdapterSetOriginalUInt48(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 116) = value;
     }
 
-    public static unsafe uint ahv(CAdapter* a)
+    public static unsafe uint AdapterOriginalUInt48(CAdapter* a)
     {
         return *(uint*)((byte*)a + 116);
     }
 
-    public static unsafe void ahw(CAdapter* a, uint value)
+    public static unsafe void AdapterSetCurrentUInt48(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 184) = value;
     }
 
-    public static unsafe uint ahx(CAdapter* a)
+    public static unsafe uint AdapterCurrentUInt48(CAdapter* a)
     {
         return *(uint*)((byte*)a + 184);
     }
 
     /// <summary>
-    /// Commit for the uint at 48/116/184, following the same rule as agb.
+    /// Commit for the uint at 48/116/184, following the same rule as AdapterCommitFlag0.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ahy(CAdapter* a, uint* retvalue)
+    public static unsafe bool AdapterCommitUInt48(CAdapter* a, uint* retvalue)
     {
         byte* p = (byte*)a;
         uint slot = *(uint*)(p + 48);
@@ -1416,44 +1424,44 @@ internal partial class Module
     /// <summary>
     /// Flag with pending at 36, original at 104 and current at 172.
     /// </summary>
-    public static unsafe void ahz(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetPendingFlag36(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)((byte*)a + 36) = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aia(CAdapter* a)
+    public static unsafe bool AdapterPendingFlag36(CAdapter* a)
     {
         return *((byte*)a + 36) != 0;
     }
 
-    public static unsafe void aib(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetOriginalFlag36(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)((byte*)a + 104) = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aic(CAdapter* a)
+    public static unsafe bool AdapterOriginalFlag36(CAdapter* a)
     {
         return *((byte*)a + 104) != 0;
     }
 
-    public static unsafe void aid(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetCurrentFlag36(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)((byte*)a + 172) = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aie(CAdapter* a)
+    public static unsafe bool AdapterCurrentFlag36(CAdapter* a)
     {
         return *((byte*)a + 172) != 0;
     }
 
     /// <summary>
-    /// Commit for the flag at 36/104/172, following the same rule as agb.
+    /// Commit for the flag at 36/104/172, following the same rule as AdapterCommitFlag0.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aif(CAdapter* a, bool* retbool)
+    public static unsafe bool AdapterCommitFlag36(CAdapter* a, bool* retbool)
     {
         byte* p = (byte*)a;
         byte slot = *(p + 36);
@@ -1471,41 +1479,41 @@ internal partial class Module
     /// <summary>
     /// uint setting with pending at 40, original at 108 and current at 176.
     /// </summary>
-    public static unsafe void aig(CAdapter* a, uint value)
+    public static unsafe void AdapterSetPendingUInt40(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 40) = value;
     }
 
-    public static unsafe uint aih(CAdapter* a)
+    public static unsafe uint AdapterPendingUInt40(CAdapter* a)
     {
         return *(uint*)((byte*)a + 40);
     }
 
-    public static unsafe void aii(CAdapter* a, uint value)
+    public static unsafe void AdapterSetOriginalUInt40(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 108) = value;
     }
 
-    public static unsafe uint aij(CAdapter* a)
+    public static unsafe uint AdapterOriginalUInt40(CAdapter* a)
     {
         return *(uint*)((byte*)a + 108);
     }
 
-    public static unsafe void aik(CAdapter* a, uint value)
+    public static unsafe void AdapterSetCurrentUInt40(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 176) = value;
     }
 
-    public static unsafe uint ail(CAdapter* a)
+    public static unsafe uint AdapterCurrentUInt40(CAdapter* a)
     {
         return *(uint*)((byte*)a + 176);
     }
 
     /// <summary>
-    /// Commit for the uint at 40/108/176, following the same rule as agb.
+    /// Commit for the uint at 40/108/176, following the same rule as AdapterCommitFlag0.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aim(CAdapter* a, uint* retvalue)
+    public static unsafe bool AdapterCommitUInt40(CAdapter* a, uint* retvalue)
     {
         byte* p = (byte*)a;
         uint slot = *(uint*)(p + 40);
@@ -1523,44 +1531,44 @@ internal partial class Module
     /// <summary>
     /// Flag with pending at 20, original at 88 and current at 156.
     /// </summary>
-    public static unsafe void ain(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetPendingFlag20(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)((byte*)a + 20) = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aio(CAdapter* a)
+    public static unsafe bool AdapterPendingFlag20(CAdapter* a)
     {
         return *((byte*)a + 20) != 0;
     }
 
-    public static unsafe void aip(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetOriginalFlag20(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)((byte*)a + 88) = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aiq(CAdapter* a)
+    public static unsafe bool AdapterOriginalFlag20(CAdapter* a)
     {
         return *((byte*)a + 88) != 0;
     }
 
-    public static unsafe void air(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetCurrentFlag20(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)((byte*)a + 156) = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ais(CAdapter* a)
+    public static unsafe bool AdapterCurrentFlag20(CAdapter* a)
     {
         return *((byte*)a + 156) != 0;
     }
 
     /// <summary>
-    /// Commit for the flag at 20/88/156, following the same rule as agb.
+    /// Commit for the flag at 20/88/156, following the same rule as AdapterCommitFlag0.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ait(CAdapter* a, bool* retbool)
+    public static unsafe bool AdapterCommitFlag20(CAdapter* a, bool* retbool)
     {
         byte* p = (byte*)a;
         byte slot = *(p + 20);
@@ -1578,50 +1586,50 @@ internal partial class Module
     /// <summary>
     /// String field with pending at 24, original at 92 and current at 160.
     /// </summary>
-    public static unsafe void aiu(CAdapter* a, sbyte* pstr)
+    public static unsafe void AdapterSetPendingString24(CAdapter* a, sbyte* pstr)
     {
-        avc((QString*)((byte*)a + 24), pstr);
+        QStringAssign((QString*)((byte*)a + 24), pstr);
     }
 
-    public static unsafe QString* aiv(CAdapter* a)
+    public static unsafe QString* AdapterPendingString24(CAdapter* a)
     {
         return (QString*)((byte*)a + 24);
     }
 
-    public static unsafe void aiw(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetOriginalString24(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 92), qstr);
+        QStringAssign((QString*)((byte*)a + 92), qstr);
     }
 
-    public static unsafe QString* aix(CAdapter* a)
+    public static unsafe QString* AdapterOriginalString24(CAdapter* a)
     {
         return (QString*)((byte*)a + 92);
     }
 
-    public static unsafe void aiy(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetCurrentString24(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 160), qstr);
+        QStringAssign((QString*)((byte*)a + 160), qstr);
     }
 
-    public static unsafe QString* aiz(CAdapter* a)
+    public static unsafe QString* AdapterCurrentString24(CAdapter* a)
     {
         return (QString*)((byte*)a + 160);
     }
 
     /// <summary>
-    /// Same commit as agi for the string at 24/92/160.
+    /// Same commit as AdapterCommitString4 for the string at 24/92/160.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aja(CAdapter* a, QString* retqstr)
+    public static unsafe bool AdapterCommitString24(CAdapter* a, QString* retqstr)
     {
         QString* slot = (QString*)((byte*)a + 24);
         QString* original = (QString*)((byte*)a + 92);
         QString* current = (QString*)((byte*)a + 160);
-        if (ave(slot, original) && avd(current, original))
+        if (QStringNotEquals(slot, original) && QStringEquals(current, original))
         {
-            avc(original, slot);
-            avc(current, slot);
-            avc(retqstr, slot);
+            QStringAssign(original, slot);
+            QStringAssign(current, slot);
+            QStringAssign(retqstr, slot);
             return true;
         }
         return false;
@@ -1630,50 +1638,50 @@ internal partial class Module
     /// <summary>
     /// String field with pending at 32, original at 100 and current at 168.
     /// </summary>
-    public static unsafe void ajb(CAdapter* a, sbyte* pstr)
+    public static unsafe void AdapterSetPendingString32(CAdapter* a, sbyte* pstr)
     {
-        avc((QString*)((byte*)a + 32), pstr);
+        QStringAssign((QString*)((byte*)a + 32), pstr);
     }
 
-    public static unsafe QString* ajc(CAdapter* a)
+    public static unsafe QString* AdapterPendingString32(CAdapter* a)
     {
         return (QString*)((byte*)a + 32);
     }
 
-    public static unsafe void ajd(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetOriginalString32(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 100), qstr);
+        QStringAssign((QString*)((byte*)a + 100), qstr);
     }
 
-    public static unsafe QString* aje(CAdapter* a)
+    public static unsafe QString* AdapterOriginalString32(CAdapter* a)
     {
         return (QString*)((byte*)a + 100);
     }
 
-    public static unsafe void ajf(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetCurrentString32(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 168), qstr);
+        QStringAssign((QString*)((byte*)a + 168), qstr);
     }
 
-    public static unsafe QString* ajg(CAdapter* a)
+    public static unsafe QString* AdapterCurrentString32(CAdapter* a)
     {
         return (QString*)((byte*)a + 168);
     }
 
     /// <summary>
-    /// Same commit as agi for the string at 32/100/168.
+    /// Same commit as AdapterCommitString4 for the string at 32/100/168.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ajh(CAdapter* a, QString* retqstr)
+    public static unsafe bool AdapterCommitString32(CAdapter* a, QString* retqstr)
     {
         QString* slot = (QString*)((byte*)a + 32);
         QString* original = (QString*)((byte*)a + 100);
         QString* current = (QString*)((byte*)a + 168);
-        if (ave(slot, original) && avd(current, original))
+        if (QStringNotEquals(slot, original) && QStringEquals(current, original))
         {
-            avc(original, slot);
-            avc(current, slot);
-            avc(retqstr, slot);
+            QStringAssign(original, slot);
+            QStringAssign(current, slot);
+            QStringAssign(retqstr, slot);
             return true;
         }
         return false;
@@ -1681,115 +1689,119 @@ internal partial class Module
 
     /// <summary>
     /// String field with pending at 28, original at 96 and current at 164. Its pending offset lies
-    /// between those of aiu and ajb, so these groups are not in offset order.
+    /// between those of AdapterSetPendingString24 and AdapterSetPendingString32, so these groups
+    /// are not in offset order.
     /// </summary>
-    public static unsafe void aji(CAdapter* a, sbyte* pstr)
+    public static unsafe void AdapterSetPendingString28(CAdapter* a, sbyte* pstr)
     {
-        avc((QString*)((byte*)a + 28), pstr);
+        QStringAssign((QString*)((byte*)a + 28), pstr);
     }
 
-    public static unsafe QString* ajj(CAdapter* a)
+    public static unsafe QString* AdapterPendingString28(CAdapter* a)
     {
         return (QString*)((byte*)a + 28);
     }
 
-    public static unsafe void ajk(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetOriginalString28(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 96), qstr);
+        QStringAssign((QString*)((byte*)a + 96), qstr);
     }
 
-    public static unsafe QString* ajl(CAdapter* a)
+    public static unsafe QString* AdapterOriginalString28(CAdapter* a)
     {
         return (QString*)((byte*)a + 96);
     }
 
-    public static unsafe void ajm(CAdapter* a, QString* qstr)
+    public static unsafe void AdapterSetCurrentString28(CAdapter* a, QString* qstr)
     {
-        avc((QString*)((byte*)a + 164), qstr);
+        QStringAssign((QString*)((byte*)a + 164), qstr);
     }
 
-    public static unsafe QString* ajn(CAdapter* a)
+    public static unsafe QString* AdapterCurrentString28(CAdapter* a)
     {
         return (QString*)((byte*)a + 164);
     }
 
     /// <summary>
-    /// Same commit as agi for the string at 28/96/164.
+    /// Same commit as AdapterCommitString4 for the string at 28/96/164.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ajo(CAdapter* a, QString* retqstr)
+    public static unsafe bool AdapterCommitString28(CAdapter* a, QString* retqstr)
     {
         QString* slot = (QString*)((byte*)a + 28);
         QString* original = (QString*)((byte*)a + 96);
         QString* current = (QString*)((byte*)a + 164);
-        if (ave(slot, original) && avd(current, original))
+        if (QStringNotEquals(slot, original) && QStringEquals(current, original))
         {
-            avc(original, slot);
-            avc(current, slot);
-            avc(retqstr, slot);
+            QStringAssign(original, slot);
+            QStringAssign(current, slot);
+            QStringAssign(retqstr, slot);
             return true;
         }
         return false;
     }
 
     /// <summary>
-    /// Fields from offset 204 onward lie outside the three settings blocks. afs, afr, aft and afu
-    /// never copy them, and the commit methods never read or write them.
+    /// Fields from offset 204 onward lie outside the three settings blocks. AdapterDataAssign,
+    /// AdapterPendingToCurrent, AdapterPendingToOriginal and AdapterCurrentToOriginal never copy
+    /// them, and the commit methods never read or write them.
     /// </summary>
-    public static unsafe void ajp(CAdapter* a, sbyte* pstr)
+    public static unsafe void AdapterSetString1300(CAdapter* a, sbyte* pstr)
     {
-        avc((QString*)((byte*)a + 1300), pstr);
+        QStringAssign((QString*)((byte*)a + 1300), pstr);
     }
 
-    public static unsafe QString* ajq(CAdapter* a)
+    public static unsafe QString* AdapterString1300(CAdapter* a)
     {
         return (QString*)((byte*)a + 1300);
     }
 
     /// <summary>
-    /// The byte at 1496 is a plain on/off marker: ajs sets it to 1, ajt sets it to 0, and ajr
-    /// returns it unchanged.
+    /// The byte at 1496 is a plain on/off marker: AdapterSetMarker sets it to 1, AdapterClearMarker
+    /// sets it to 0, and AdapterMarker returns it unchanged.
     /// </summary>
-    public static unsafe byte ajr(CAdapter* a)
+    public static unsafe byte AdapterMarker(CAdapter* a)
     {
         return *((byte*)a + 1496);
     }
 
-    public static unsafe void ajs(CAdapter* a)
+    public static unsafe void AdapterSetMarker(CAdapter* a)
     {
         *((byte*)a + 1496) = 1;
     }
 
-    public static unsafe void ajt(CAdapter* a)
+    public static unsafe void AdapterClearMarker(CAdapter* a)
     {
         *((byte*)a + 1496) = 0;
     }
 
     /// <summary>
-    /// Pre-increments the counter at 1492 and returns the new value, so the first call after ajv
-    /// returns 1, not 0. The int is reinterpreted as uint. With the default unchecked arithmetic,
-    /// the call after 2147483647 wraps the int to -2147483648 and returns 2147483648.
+    /// Pre-increments the counter at 1492 and returns the new value, so the first call after
+    /// AdapterResetCount returns 1, not 0. The int is reinterpreted as uint. With the default
+    /// unchecked arithmetic, the call after 2147483647 wraps the int to -2147483648 and returns
+    /// 2147483648.
     /// </summary>
-    public static unsafe uint aju(CAdapter* a)
+    public static unsafe uint AdapterNextCount(CAdapter* a)
     {
         int* counter = (int*)((byte*)a + 1492);
         *counter += 1;
         return (uint)*counter;
     }
 
-    public static unsafe void ajv(CAdapter* a)
+    public static unsafe void AdapterResetCount(CAdapter* a)
     {
         *(int*)((byte*)a + 1492) = 0;
     }
 
     /// <summary>
     /// Hands out the stored frame and reports whether it changed since the last call. The flag at
-    /// 1497 is returned and then cleared, so a second call with no aka in between returns 0. pBuff
-    /// points into the adapter itself at 1358, not to a copy. Its bytes are replaced by the next
-    /// accepted aka, and the pointer is invalid once the adapter is freed. Len is the length from
-    /// the last accepted aka, while the buffer always spans 128 bytes with zeros after Len.
+    /// 1497 is returned and then cleared, so a second call with no AdapterSetFrame in between
+    /// returns 0. pBuff points into the adapter itself at 1358, not to a copy. Its bytes are
+    /// replaced by the next accepted AdapterSetFrame, and the pointer is invalid once the adapter
+    /// is freed. Len is the length from the last accepted AdapterSetFrame, while the buffer always
+    /// spans 128 bytes with zeros after Len.
     /// </summary>
-    public static unsafe byte ajw(CAdapter* a, byte** pBuff, uint* Len)
+    public static unsafe byte AdapterTakeFrame(CAdapter* a, byte** pBuff, uint* Len)
     {
         byte* p = (byte*)a;
         byte changed = *(p + 1497);
@@ -1799,12 +1811,12 @@ internal partial class Module
         return changed;
     }
 
-    public static unsafe void ajx(CAdapter* a, QString* ip)
+    public static unsafe void AdapterSetIpAddress(CAdapter* a, QString* ip)
     {
-        avc((QString*)((byte*)a + 1500), ip);
+        QStringAssign((QString*)((byte*)a + 1500), ip);
     }
 
-    public static unsafe QString* ajy(CAdapter* a)
+    public static unsafe QString* AdapterIpAddress(CAdapter* a)
     {
         return (QString*)((byte*)a + 1500);
     }
@@ -1815,7 +1827,7 @@ internal partial class Module
     /// from Len up to 127 are zeroed, so a shorter frame never keeps tail bytes of a longer earlier
     /// one.
     /// </summary>
-    public static unsafe void aka(CAdapter* a, byte* pBuf, uint Len)
+    public static unsafe void AdapterSetFrame(CAdapter* a, byte* pBuf, uint Len)
     {
         if (Len <= 128)
         {
@@ -1833,8 +1845,8 @@ internal partial class Module
             // The first frame byte serves as an id. A repeat of the last stored nonzero id clears
             // the change flag at 1497. Any other id, and id 0 every time, is stored at 1498 and
             // sets the flag. Example: ids 5, 5, 7 leave the flag at 1, 0, 1, while ids 0, 0 leave
-            // it at 1 both times. A repeated id clears the flag even if ajw has not yet read the
-            // earlier change.
+            // it at 1 both times. A repeated id clears the flag even if AdapterTakeFrame has not
+            // yet read the earlier change.
             byte id = p[1358];
             if (id == p[1498] && id != 0)
             {
@@ -1851,12 +1863,12 @@ internal partial class Module
     /// <summary>
     /// String at 1236, which is outside the settings blocks and has no original or current copy.
     /// </summary>
-    public static unsafe void akb(CAdapter* a, sbyte* pstr)
+    public static unsafe void AdapterSetString1236(CAdapter* a, sbyte* pstr)
     {
-        avc((QString*)((byte*)a + 1236), pstr);
+        QStringAssign((QString*)((byte*)a + 1236), pstr);
     }
 
-    public static unsafe QString* akc(CAdapter* a)
+    public static unsafe QString* AdapterString1236(CAdapter* a)
     {
         return (QString*)((byte*)a + 1236);
     }
@@ -1864,21 +1876,21 @@ internal partial class Module
     /// <summary>
     /// String at 204, directly before the 1024-byte buffer that starts at 208.
     /// </summary>
-    public static unsafe QString* akd(CAdapter* a)
+    public static unsafe QString* AdapterString204(CAdapter* a)
     {
         return (QString*)((byte*)a + 204);
     }
 
-    public static unsafe void ake(CAdapter* a, sbyte* pstr)
+    public static unsafe void AdapterSetString204(CAdapter* a, sbyte* pstr)
     {
-        avc((QString*)((byte*)a + 204), pstr);
+        QStringAssign((QString*)((byte*)a + 204), pstr);
     }
 
     /// <summary>
-    /// Works like ajw for the 1024-byte buffer at 208 but has no change flag. pBuff points into the
-    /// adapter, and len is the last length accepted by akg.
+    /// Works like AdapterTakeFrame for the 1024-byte buffer at 208 but has no change flag. pBuff
+    /// points into the adapter, and len is the last length accepted by AdapterSetBuffer.
     /// </summary>
-    public static unsafe void akf(CAdapter* a, byte** pBuff, uint* len)
+    public static unsafe void AdapterBuffer(CAdapter* a, byte** pBuff, uint* len)
     {
         *len = *(uint*)((byte*)a + 1232);
         *pBuff = (byte*)a + 208;
@@ -1889,7 +1901,7 @@ internal partial class Module
     /// 1024 bytes is zeroed, and pBuf is read only below len. The buffer ends at 1231, directly
     /// before the length word at 1232.
     /// </summary>
-    public static unsafe void akg(CAdapter* a, byte* pBuf, uint len)
+    public static unsafe void AdapterSetBuffer(CAdapter* a, byte* pBuf, uint len)
     {
         if (len <= 1024)
         {
@@ -1907,73 +1919,75 @@ internal partial class Module
 
     /// <summary>
     /// Returns the string at 1240 in place, with no setter here. A change made through the pointer
-    /// changes the adapter itself; akj and akn do the same for 1308 and 1304.
+    /// changes the adapter itself; AdapterString1308 and AdapterString1304 do the same for 1308 and
+    /// 1304.
     /// </summary>
-    public static unsafe QString* aki(CAdapter* a)
+    public static unsafe QString* AdapterString1240(CAdapter* a)
     {
         return (QString*)((byte*)a + 1240);
     }
 
-    public static unsafe QString* akj(CAdapter* a)
+    public static unsafe QString* AdapterString1308(CAdapter* a)
     {
         return (QString*)((byte*)a + 1308);
     }
 
-    public static unsafe void akk(CAdapter* a, sbyte* pstr)
+    public static unsafe void AdapterSetString1244(CAdapter* a, sbyte* pstr)
     {
-        avc((QString*)((byte*)a + 1244), pstr);
+        QStringAssign((QString*)((byte*)a + 1244), pstr);
     }
 
-    public static unsafe QString* akl(CAdapter* a)
+    public static unsafe QString* AdapterString1244(CAdapter* a)
     {
         return (QString*)((byte*)a + 1244);
     }
 
-    public static unsafe QString* akn(CAdapter* a)
+    public static unsafe QString* AdapterString1304(CAdapter* a)
     {
         return (QString*)((byte*)a + 1304);
     }
 
     /// <summary>
-    /// ako and akp write and read the uint at 1248, akq and akr the one at 1252, aks and akt the one
-    /// at 1256, and aku and akv the one at 1260.
+    /// AdapterSetUInt1248 and AdapterUInt1248 write and read the uint at 1248, AdapterSetUInt1252
+    /// and AdapterUInt1252 the one at 1252, AdapterSetUInt1256 and AdapterUInt1256 the one at 1256,
+    /// and AdapterSetUInt1260 and AdapterUInt1260 the one at 1260.
     /// </summary>
-    public static unsafe void ako(CAdapter* a, uint value)
+    public static unsafe void AdapterSetUInt1248(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 1248) = value;
     }
 
-    public static unsafe uint akp(CAdapter* a)
+    public static unsafe uint AdapterUInt1248(CAdapter* a)
     {
         return *(uint*)((byte*)a + 1248);
     }
 
-    public static unsafe void akq(CAdapter* a, uint value)
+    public static unsafe void AdapterSetUInt1252(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 1252) = value;
     }
 
-    public static unsafe uint akr(CAdapter* a)
+    public static unsafe uint AdapterUInt1252(CAdapter* a)
     {
         return *(uint*)((byte*)a + 1252);
     }
 
-    public static unsafe void aks(CAdapter* a, uint value)
+    public static unsafe void AdapterSetUInt1256(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 1256) = value;
     }
 
-    public static unsafe uint akt(CAdapter* a)
+    public static unsafe uint AdapterUInt1256(CAdapter* a)
     {
         return *(uint*)((byte*)a + 1256);
     }
 
-    public static unsafe void aku(CAdapter* a, uint value)
+    public static unsafe void AdapterSetUInt1260(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 1260) = value;
     }
 
-    public static unsafe uint akv(CAdapter* a)
+    public static unsafe uint AdapterUInt1260(CAdapter* a)
     {
         return *(uint*)((byte*)a + 1260);
     }
@@ -1982,22 +1996,22 @@ internal partial class Module
     /// The plain fields from 1264 to 1280 have no original or current copy. Writes take effect at
     /// once and are not part of any commit.
     /// </summary>
-    public static unsafe void akw(CAdapter* a, uint value)
+    public static unsafe void AdapterSetUInt1264(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 1264) = value;
     }
 
-    public static unsafe uint akx(CAdapter* a)
+    public static unsafe uint AdapterUInt1264(CAdapter* a)
     {
         return *(uint*)((byte*)a + 1264);
     }
 
-    public static unsafe void aky(CAdapter* a, uint value)
+    public static unsafe void AdapterSetUInt1268(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 1268) = value;
     }
 
-    public static unsafe uint akz(CAdapter* a)
+    public static unsafe uint AdapterUInt1268(CAdapter* a)
     {
         return *(uint*)((byte*)a + 1268);
     }
@@ -2005,84 +2019,87 @@ internal partial class Module
     /// <summary>
     /// Flag at 1272, a single copy outside the settings blocks.
     /// </summary>
-    public static unsafe void ala(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
+    public static unsafe void AdapterSetFlag1272(CAdapter* a, [MarshalAs(UnmanagedType.U1)] bool value)
     {
         *(bool*)((byte*)a + 1272) = value;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool alb(CAdapter* a)
+    public static unsafe bool AdapterFlag1272(CAdapter* a)
     {
         return *((byte*)a + 1272) != 0;
     }
 
-    public static unsafe void alc(CAdapter* a, uint value)
+    public static unsafe void AdapterSetUInt1276(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 1276) = value;
     }
 
-    public static unsafe uint ald(CAdapter* a)
+    public static unsafe uint AdapterUInt1276(CAdapter* a)
     {
         return *(uint*)((byte*)a + 1276);
     }
 
-    public static unsafe void ale(CAdapter* a, uint value)
+    public static unsafe void AdapterSetUInt1280(CAdapter* a, uint value)
     {
         *(uint*)((byte*)a + 1280) = value;
     }
 
-    public static unsafe uint alf(CAdapter* a)
+    public static unsafe uint AdapterUInt1280(CAdapter* a)
     {
         return *(uint*)((byte*)a + 1280);
     }
 
-    public static unsafe void ali(j* a)
+    public static unsafe void QMemArrayDetach(QMemArray* a)
     {
-        avh((QGArray*)a, (QGArray*)a);
+        QGArrayDuplicate((QGArray*)a, (QGArray*)a);
     }
 
     /// <summary>
-    /// other is never read, and the result is always a, unchanged; alk behaves the same way.
+    /// other is never read, and the result is always a, unchanged; the other overload behaves the
+    /// same way.
     /// </summary>
-    public static unsafe std.u* alj(std.u* a, std.u* other)
+    public static unsafe std.u* EmptyAssign(std.u* a, std.u* other)
     {
         return a;
     }
 
-    public static unsafe std.z* alk(std.z* a, std.z* other)
+    public static unsafe std.z* EmptyAssign(std.z* a, std.z* other)
     {
         return a;
     }
 
     /// <summary>
-    /// Reads the byte at offset 4 of the sentry; any nonzero value counts as true. alp, als and amf
-    /// read the same offset.
+    /// Reads the byte at offset 4 of the sentry; any nonzero value counts as true. The
+    /// other overloads read the same offset.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aln(std.ah.sentry* a)
+    public static unsafe bool SentryOk(std.ah.sentry* a)
     {
         return *((byte*)a + 4) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool alp(std.aj.sentry* a)
+    public static unsafe bool SentryOk(std.aj.sentry* a)
     {
         return *((byte*)a + 4) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool als(std.ak.sentry* a)
+    public static unsafe bool SentryOk(std.ak.sentry* a)
     {
         return *((byte*)a + 4) != 0;
     }
 
     /// <summary>
-    /// Reserves a GCHandle with no target and stores it in the first four bytes, so that alw can
-    /// fill the slot later and alx can read it. The handle is kept as a 32-bit int, which only fits
-    /// in a 32-bit process. IntPtr.ToInt32 throws OverflowException when the value needs more bits.
-    /// The handle is a normal one, so an object stored in it stays alive until alv frees it.
+    /// Reserves a GCHandle with no target and stores it in the first four bytes, so that
+    /// ManagementObjectHandleAssign can fill the slot later and ManagementObjectHandleTarget can
+    /// read it. The handle is kept as a 32-bit int, which only fits in a 32-bit process.
+    /// IntPtr.ToInt32 throws OverflowException when the value needs more bits. The handle is a
+    /// normal one, so an object stored in it stays alive until ManagementObjectHandleDestroy frees
+    /// it.
     /// </summary>
-    public static unsafe bh* alu(bh* a)
+    public static unsafe ManagementObjectHandle* ManagementObjectHandleConstruct(ManagementObjectHandle* a)
     {
         GCHandle handle = GCHandle.Alloc(null);
         IntPtr ptr = (IntPtr)handle;
@@ -2092,10 +2109,11 @@ internal partial class Module
 
     /// <summary>
     /// Frees the handle and writes 0 back. After that the slot holds no handle, and converting 0 to
-    /// a GCHandle in alv, alw or alx throws InvalidOperationException. Each slot must therefore be
+    /// a GCHandle in ManagementObjectHandleDestroy, ManagementObjectHandleAssign or
+    /// ManagementObjectHandleTarget throws InvalidOperationException. Each slot must therefore be
     /// freed exactly once and not used afterwards.
     /// </summary>
-    public static unsafe void alv(bh* a)
+    public static unsafe void ManagementObjectHandleDestroy(ManagementObjectHandle* a)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
         handle.Free();
@@ -2103,10 +2121,11 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Replaces the target of the existing handle, so the slot must have been set up by alu first.
-    /// The previous object is only released from the handle, not disposed.
+    /// Replaces the target of the existing handle, so the slot must have been set up by
+    /// ManagementObjectHandleConstruct first. The previous object is only released from the handle,
+    /// not disposed.
     /// </summary>
-    public static unsafe bh* alw(bh* a, System.Management.ManagementObject t)
+    public static unsafe ManagementObjectHandle* ManagementObjectHandleAssign(ManagementObjectHandle* a, System.Management.ManagementObject t)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
         handle.Target = t;
@@ -2114,26 +2133,26 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Returns null until alw has stored an object. The cast throws InvalidCastException if the
-    /// handle holds anything other than a ManagementObject.
+    /// Returns null until ManagementObjectHandleAssign has stored an object. The cast throws
+    /// InvalidCastException if the handle holds anything other than a ManagementObject.
     /// </summary>
-    public static unsafe System.Management.ManagementObject alx(bh* a)
+    public static unsafe System.Management.ManagementObject ManagementObjectHandleTarget(ManagementObjectHandle* a)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
         return (System.Management.ManagementObject)handle.Target;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool amf(std.ai.sentry* a)
+    public static unsafe bool SentryOk(std.ai.sentry* a)
     {
         return *((byte*)a + 4) != 0;
     }
 
     /// <summary>
-    /// Starts the shared count at 1 for the owner that created the data. aeu returns true when that
-    /// owner's release brings the count back to 0.
+    /// Starts the shared count at 1 for the owner that created the data. QSharedDeref returns true
+    /// when that owner's release brings the count back to 0.
     /// </summary>
-    public static unsafe QShared* ams(QShared* a)
+    public static unsafe QShared* QSharedConstruct(QShared* a)
     {
         *(int*)a = 1;
         return a;
@@ -2143,21 +2162,22 @@ internal partial class Module
     /// When the flag byte at 32 is set, the list stores its own qstrdup copy of the string.
     /// Otherwise it stores the caller's pointer, which must then outlive the list entry.
     /// </summary>
-    public static unsafe void* amv(QStrList* a, void* d)
+    public static unsafe void* QStrListNewItem(QStrList* a, void* d)
     {
         return *((byte*)a + 32) != 0 ? (void*)qstrdup((sbyte*)d)
             : d;
     }
 
     /// <summary>
-    /// Releases the item through avb only when the flag byte at 4 is set, the same byte apz writes
-    /// on a QPtrCollection. With that byte clear, the caller keeps ownership of d.
+    /// Releases the item through free only when the flag byte at 4 is set, the same byte
+    /// QPtrCollectionSetAutoDelete writes on a QPtrCollection. With that byte clear, the caller
+    /// keeps ownership of d.
     /// </summary>
-    public static unsafe void amw(QStrList* a, void* d)
+    public static unsafe void QStrListDeleteItem(QStrList* a, void* d)
     {
         if (*((byte*)a + 4) != 0)
         {
-            avb(d);
+            free(d);
         }
     }
 
@@ -2165,7 +2185,7 @@ internal partial class Module
     /// Orders null before any string and treats two nulls as equal: (null, "a") gives -1, ("a",
     /// null) gives 1 and (null, null) gives 0. Two non-null strings are compared by strcmp.
     /// </summary>
-    public static unsafe int amx(QStrList* a, void* s1, void* s2)
+    public static unsafe int QStrListCompareItems(QStrList* a, void* s1, void* s2)
     {
         if (s1 != null)
         {
@@ -2174,31 +2194,31 @@ internal partial class Module
         return s2 != null ? -1 : 0;
     }
 
-    public static unsafe QDataStream* amy(QStrList* a, QDataStream* s, void** d)
+    public static unsafe QDataStream* QStrListRead(QStrList* a, QDataStream* s, void** d)
     {
-        ayq(s, ((sbyte**)(d)));
+        QDataStreamRead(s, ((sbyte**)(d)));
         return s;
     }
 
-    public static unsafe QDataStream* amz(QStrList* a, QDataStream* s, void* d)
+    public static unsafe QDataStream* QStrListWrite(QStrList* a, QDataStream* s, void* d)
     {
-        return ayr(s, ((sbyte*)(d)));
+        return QDataStreamWrite(s, ((sbyte*)(d)));
     }
 
-    public static unsafe QMetaObject* anf(CCmdTools* a)
+    public static unsafe QMetaObject* CmdToolsMetaObject(CCmdTools* a)
     {
-        return ayb();
+        return CmdToolsStaticMetaObject();
     }
 
     /// <summary>
     /// Constructs a CCmdTools in a block from @new: the destination (60) and MAC address (64)
     /// strings null, both result flags clear, state 1 and step 0.
     /// </summary>
-    public static unsafe CCmdTools* ang(CCmdTools* a)
+    public static unsafe CCmdTools* CmdToolsConstruct(CCmdTools* a)
     {
         byte* p = (byte*)a;
-        afa((QString*)(p + 60));
-        afa((QString*)(p + 64));
+        QStringConstruct((QString*)(p + 60));
+        QStringConstruct((QString*)(p + 64));
         *(p + 46) = 0;
         *(p + 56) = 0;
         *(sbyte*)(p + 44) = 1;
@@ -2208,34 +2228,34 @@ internal partial class Module
 
     /// <summary>
     /// Starts a check of the destination pstr: it goes into the string at 60, the state to -1 and
-    /// the step to 0, so that each ann call then runs one step.
+    /// the step to 0, so that each CmdToolsStep call then runs one step.
     /// </summary>
-    public static unsafe void anh(CCmdTools* a, sbyte* pstr)
+    public static unsafe void CmdToolsStartCheck(CCmdTools* a, sbyte* pstr)
     {
         byte* p = (byte*)a;
-        avc((QString*)(p + 60), pstr);
+        QStringAssign((QString*)(p + 60), pstr);
         *(sbyte*)(p + 44) = -1;
         *(p + 45) = 0;
     }
 
     /// <summary>
-    /// Tears a CCmdTools down before it is freed: afb on both of its strings.
+    /// Tears a CCmdTools down before it is freed: QStringDestroy on both of its strings.
     /// </summary>
-    public static unsafe void ani(CCmdTools* a)
+    public static unsafe void CmdToolsDestroy(CCmdTools* a)
     {
-        afb((QString*)((byte*)a + 60));
-        afb((QString*)((byte*)a + 64));
+        QStringDestroy((QString*)((byte*)a + 60));
+        QStringDestroy((QString*)((byte*)a + 64));
     }
 
     /// <summary>
     /// Step 0 of a check: pings the destination at 60 once, and a reply sets the flag at 46. A
     /// destination that gives no reply or can't be resolved leaves it clear.
     /// </summary>
-    public static unsafe void ank(CCmdTools* a)
+    public static unsafe void CmdToolsPing(CCmdTools* a)
     {
         try
         {
-            if (new Ping().Send(new string(ays((QString*)((byte*)a + 60)))).Status == IPStatus.Success)
+            if (new Ping().Send(new string(QStringLatin1((QString*)((byte*)a + 60)))).Status == IPStatus.Success)
             {
                 *((byte*)a + 46) = 1;
             }
@@ -2254,10 +2274,10 @@ internal partial class Module
     /// (flag 2), that hardware address becomes the string at 64 and the flag at 56 is set; else
     /// both stay as they are.
     /// </summary>
-    public static unsafe void anl(CCmdTools* a)
+    public static unsafe void CmdToolsLookUpMac(CCmdTools* a)
     {
         byte* p = (byte*)a;
-        string dest = new string(ays((QString*)(p + 60)));
+        string dest = new string(QStringLatin1((QString*)(p + 60)));
         foreach (string line in File.ReadAllLines("/proc/net/arp"))
         {
             string[] f = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
@@ -2265,7 +2285,7 @@ internal partial class Module
             {
                 fixed (byte* mac = Encoding.ASCII.GetBytes(f[3] + "\0"))
                 {
-                    avc((QString*)(p + 64), (sbyte*)mac);
+                    QStringAssign((QString*)(p + 64), (sbyte*)mac);
                 }
                 *(p + 56) = 1;
             }
@@ -2275,27 +2295,28 @@ internal partial class Module
     /// <summary>
     /// Advances the command sequence by one step per call while the state byte at 44 is -1; in any
     /// other state the call does nothing. Steps run in the order 0, 1, 2. Step 0 clears the two
-    /// result flags at 46 and 56 and calls ank. Step 1 calls anl. Step 2 resets the step to 0 and
-    /// sets the state to 2 so that ano can report the result.
+    /// result flags at 46 and 56 and calls CmdToolsPing. Step 1 calls CmdToolsLookUpMac. Step 2
+    /// resets the step to 0 and sets the state to 2 so that CmdToolsResult can report the result.
     /// </summary>
-    public static unsafe void ann(CCmdTools* a)
+    public static unsafe void CmdToolsStep(CCmdTools* a)
     {
         byte* p = (byte*)a;
         if (*(sbyte*)(p + 44) == -1)
         {
             switch (*(sbyte*)(p + 45))
             {
-                // The step byte is advanced before ank or anl is called. If ann is entered again
-                // during that call, it moves on to the next step instead of repeating this one.
+                // The step byte is advanced before CmdToolsPing or CmdToolsLookUpMac is called. If
+                // CmdToolsStep is entered again during that call, it moves on to the next step
+                // instead of repeating this one.
                 case 0:
                     *(p + 46) = 0;
                     *(p + 56) = 0;
                     *(p + 45) = 1;
-                    ank(a);
+                    CmdToolsPing(a);
                     break;
                 case 1:
                     *(p + 45) = 2;
-                    anl(a);
+                    CmdToolsLookUpMac(a);
                     break;
                 case 2:
                     *(p + 45) = 0;
@@ -2311,13 +2332,13 @@ internal partial class Module
     /// outputs untouched. In any other state the outputs are not written, and the returned state
     /// byte is all the caller gets.
     /// </summary>
-    public static unsafe sbyte ano(CCmdTools* a, QString* qstrdestmacadr, bool* destpingrep, bool* destmacres)
+    public static unsafe sbyte CmdToolsResult(CCmdTools* a, QString* qstrdestmacadr, bool* destpingrep, bool* destmacres)
     {
         byte* p = (byte*)a;
         sbyte state = *(sbyte*)(p + 44);
         if (state == 2)
         {
-            avc(qstrdestmacadr, (QString*)(p + 64));
+            QStringAssign(qstrdestmacadr, (QString*)(p + 64));
             *(byte*)destpingrep = *(p + 46);
             *(byte*)destmacres = *(p + 56);
             *(p + 44) = 1;
@@ -2329,92 +2350,93 @@ internal partial class Module
     /// Same hand-off without the two flags. The state still moves from 2 to 1, so the flag values
     /// of that run can no longer be collected through the other overload.
     /// </summary>
-    public static unsafe sbyte ano(CCmdTools* a, QString* qstrdestmacadr)
+    public static unsafe sbyte CmdToolsResult(CCmdTools* a, QString* qstrdestmacadr)
     {
         byte* p = (byte*)a;
         sbyte state = *(sbyte*)(p + 44);
         if (state == 2)
         {
-            avc(qstrdestmacadr, (QString*)(p + 64));
+            QStringAssign(qstrdestmacadr, (QString*)(p + 64));
             *(p + 44) = 1;
         }
         return state;
     }
 
-    public static unsafe ca* anr(ca* a, ca* l)
+    public static unsafe PtrList* PtrListAssign(PtrList* a, PtrList* l)
     {
-        return ((ca*)(ayf((QGList*)a, (QGList*)l)));
+        return ((PtrList*)(QGListAssign((QGList*)a, (QGList*)l)));
     }
 
-    public static unsafe uint ans(ca* a)
+    public static unsafe uint PtrListCount(PtrList* a)
     {
         return *(uint*)((byte*)a + 24);
     }
 
-    public static unsafe void ant(ca* a)
+    public static unsafe void PtrListClear(PtrList* a)
     {
-        ayg((QGList*)a);
+        QGListClear((QGList*)a);
     }
 
-    public static unsafe void anv(br* a)
+    public static unsafe void StringListDestroy(StringList* a)
     {
-        any(*(cb**)a);
+        StringListDataRelease(*(StringListData**)a);
     }
 
-    public static unsafe bs* anx(bs* a, bs* it)
+    public static unsafe StringListIterator* StringListIteratorAssign(StringListIterator* a, StringListIterator* it)
     {
         *(void**)a = *(void**)it;
         return a;
     }
 
     /// <summary>
-    /// Drops one reference from the count in the first int. The last release runs aob and then
-    /// frees the block with delete, so the pointer must not be used after a call that may have been
-    /// the last.
+    /// Drops one reference from the count in the first int. The last release runs
+    /// StringListDataDestroy and then frees the block with delete, so the pointer must not be used
+    /// after a call that may have been the last.
     /// </summary>
-    public static unsafe void any(cb* a)
+    public static unsafe void StringListDataRelease(StringListData* a)
     {
         *(int*)a -= 1;
         if (*(int*)a == 0)
         {
-            aob(a);
+            StringListDataDestroy(a);
             delete(a);
         }
     }
 
     /// <summary>
-    /// Constructs the string list's shared data: a count of 1 (ams) and no nodes, the first-node
-    /// pointer at 4 null.
+    /// Constructs the string list's shared data: a count of 1 (QSharedConstruct) and no nodes, the
+    /// first-node pointer at 4 null.
     /// </summary>
-    public static unsafe cb* aog(cb* a)
+    public static unsafe StringListData* StringListDataConstruct(StringListData* a)
     {
-        ams((QShared*)a);
-        *(cc**)((byte*)a + 4) = null;
+        QSharedConstruct((QShared*)a);
+        *(StringListNode**)((byte*)a + 4) = null;
         return a;
     }
 
     /// <summary>
-    /// Destroys the shared data's nodes, each one's next pointer in its first word, through aod.
+    /// Destroys the shared data's nodes, each one's next pointer in its first word, through
+    /// StringListNodeDelete.
     /// </summary>
-    public static unsafe void aob(cb* a)
+    public static unsafe void StringListDataDestroy(StringListData* a)
     {
-        cc* node = *(cc**)((byte*)a + 4);
+        StringListNode* node = *(StringListNode**)((byte*)a + 4);
         while (node != null)
         {
-            cc* next = *(cc**)node;
-            aod(node, 1);
+            StringListNode* next = *(StringListNode**)node;
+            StringListNodeDelete(node, 1);
             node = next;
         }
-        *(cc**)((byte*)a + 4) = null;
+        *(StringListNode**)((byte*)a + 4) = null;
     }
 
     /// <summary>
-    /// aob always runs, but storage is freed only when bit 0 of b is set. With that bit set, the
-    /// returned pointer no longer refers to live memory.
+    /// StringListDataDestroy always runs, but storage is freed only when bit 0 of b is set. With
+    /// that bit set, the returned pointer no longer refers to live memory.
     /// </summary>
-    public static unsafe void* anz(cb* a, uint b)
+    public static unsafe void* StringListDataDelete(StringListData* a, uint b)
     {
-        aob(a);
+        StringListDataDestroy(a);
         if ((b & 1) != 0)
         {
             delete(a);
@@ -2422,9 +2444,9 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe bs* anx(bs* a, cc* p)
+    public static unsafe StringListIterator* StringListIteratorAssign(StringListIterator* a, StringListNode* p)
     {
-        *(cc**)a = p;
+        *(StringListNode**)a = p;
         return a;
     }
 
@@ -2432,7 +2454,7 @@ internal partial class Module
     /// d is freed only when the byte at offset 4 is nonzero; otherwise ownership stays with the
     /// caller.
     /// </summary>
-    public static unsafe void aoa(ca* a, void* d)
+    public static unsafe void PtrListDeleteItem(PtrList* a, void* d)
     {
         if (*((byte*)a + 4) != 0)
         {
@@ -2441,11 +2463,12 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Same pattern as anz: aoe always runs, and delete follows only when bit 0 of b is set.
+    /// Same pattern as StringListDataDelete: StringListNodeDestroy always runs, and delete follows
+    /// only when bit 0 of b is set.
     /// </summary>
-    public static unsafe void* aod(cc* a, uint b)
+    public static unsafe void* StringListNodeDelete(StringListNode* a, uint b)
     {
-        aoe(a);
+        StringListNodeDestroy(a);
         if ((b & 1) != 0)
         {
             delete(a);
@@ -2453,20 +2476,20 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe void aoe(cc* a)
+    public static unsafe void StringListNodeDestroy(StringListNode* a)
     {
-        afb((QString*)((byte*)a + 8));
+        QStringDestroy((QString*)((byte*)a + 8));
     }
 
-    public static unsafe cc* aof(cc* a, QString* t)
+    public static unsafe StringListNode* StringListNodeConstruct(StringListNode* a, QString* t)
     {
-        afa((QString*)((byte*)a + 8), t);
+        QStringConstruct((QString*)((byte*)a + 8), t);
         return a;
     }
 
-    public static unsafe cc* aof(cc* a)
+    public static unsafe StringListNode* StringListNodeConstruct(StringListNode* a)
     {
-        afa((QString*)((byte*)a + 8));
+        QStringConstruct((QString*)((byte*)a + 8));
         return a;
     }
 
@@ -2474,7 +2497,7 @@ internal partial class Module
     /// Compares the stored pointers only, never the strings they lead to.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aoh(bs* a, bs* it)
+    public static unsafe bool StringListIteratorNotEqual(StringListIterator* a, StringListIterator* it)
     {
         return *(int*)a != *(int*)it;
     }
@@ -2482,14 +2505,14 @@ internal partial class Module
     /// <summary>
     /// The string sits 8 bytes into the node the iterator points at.
     /// </summary>
-    public static unsafe QString* aoi(bs* a)
+    public static unsafe QString* StringListIteratorValue(StringListIterator* a)
     {
         return (QString*)(*(byte**)a + 8);
     }
 
-    public static unsafe void aok(ck* a, CAdapter* d)
+    public static unsafe void AdapterListAppend(AdapterList* a, CAdapter* d)
     {
-        ayt((QGList*)a, d);
+        QGListAppend((QGList*)a, d);
     }
 
     /// <summary>
@@ -2498,7 +2521,7 @@ internal partial class Module
     /// itself from 54. eventData must hold 8 bytes and customField at least customFieldLen bytes.
     /// Nothing before offset 34 is written here.
     /// </summary>
-    public static unsafe CPet* aol(CPet* a, byte eventSensorType, byte eventType, byte eventOffset, byte trapSourceType, byte eventSourceType, byte eventSeverity, byte sensorDevice, byte sensorNumber, byte entity, byte entityInstance, byte* eventData, byte languageCode, byte customFieldLen, byte* customField)
+    public static unsafe CPet* PetSetEvent(CPet* a, byte eventSensorType, byte eventType, byte eventOffset, byte trapSourceType, byte eventSourceType, byte eventSeverity, byte sensorDevice, byte sensorNumber, byte entity, byte entityInstance, byte* eventData, byte languageCode, byte customFieldLen, byte* customField)
     {
         byte* p = (byte*)a;
         *(p + 34) = eventSensorType;
@@ -2514,59 +2537,59 @@ internal partial class Module
         memcpy(p + 44, eventData, 8);
         *(p + 52) = languageCode;
         *(p + 53) = customFieldLen;
-        // The caller keeps customFieldLen within the storage after offset 54. aos always emits 64
-        // bytes from 54, so bytes past customFieldLen go out with whatever the object already held
-        // there.
+        // The caller keeps customFieldLen within the storage after offset 54. PetWriteFrame always
+        // emits 64 bytes from 54, so bytes past customFieldLen go out with whatever the object
+        // already held there.
         memcpy(p + 54, customField, customFieldLen);
         return a;
     }
 
-    public static unsafe void aom(CPet* a)
+    public static unsafe void PetDestroy(CPet* a)
     {
     }
 
     /// <summary>
-    /// Header fields: aon copies 6 bytes to offset 0, aoo 6 bytes to 6, aop 16 bytes to 12, aoq 4
-    /// bytes to 28 and aor 2 bytes to 32. Each one returns true in every case, and its source must
-    /// hold at least that many bytes.
+    /// Header fields: PetSetIpAddress copies 6 bytes to offset 0, PetSetMacAddress 6 bytes to 6,
+    /// PetSetGuid 16 bytes to 12, PetSetIana 4 bytes to 28 and PetSetSystemId 2 bytes to 32. Each
+    /// one returns true in every case, and its source must hold at least that many bytes.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aon(CPet* a, byte* pIpAddress)
+    public static unsafe bool PetSetIpAddress(CPet* a, byte* pIpAddress)
     {
         memcpy(a, pIpAddress, 6);
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aoo(CPet* a, byte* pMacAddress)
+    public static unsafe bool PetSetMacAddress(CPet* a, byte* pMacAddress)
     {
         memcpy((byte*)a + 6, pMacAddress, 6);
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aop(CPet* a, byte* pGuid)
+    public static unsafe bool PetSetGuid(CPet* a, byte* pGuid)
     {
         memcpy((byte*)a + 12, pGuid, 16);
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aoq(CPet* a, byte* pIana)
+    public static unsafe bool PetSetIana(CPet* a, byte* pIana)
     {
         memcpy((byte*)a + 28, pIana, 4);
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aor(CPet* a, byte* pSytemId)
+    public static unsafe bool PetSetSystemId(CPet* a, byte* pSytemId)
     {
         memcpy((byte*)a + 32, pSytemId, 2);
         return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aos(CPet* a, byte* added, byte* petframe)
+    public static unsafe bool PetWriteFrame(CPet* a, byte* added, byte* petframe)
     {
         byte* src = (byte*)a;
         *added = 0;
@@ -2589,24 +2612,25 @@ internal partial class Module
         return true;
     }
 
-    public static unsafe QCString* aot(QCString* a, QCString* s)
+    public static unsafe QCString* QCStringAssign(QCString* a, QCString* s)
     {
-        return ((QCString*)(azd((QGArray*)a, (QGArray*)s)));
+        return ((QCString*)(QGArrayAssign((QGArray*)a, (QGArray*)s)));
     }
 
-    public static unsafe j* aou(j* b, j* a)
+    public static unsafe QMemArray* QMemArrayAssign(QMemArray* b, QMemArray* a)
     {
-        return ((j*)(azd((QGArray*)b, (QGArray*)a)));
+        return ((QMemArray*)(QGArrayAssign((QGArray*)b, (QGArray*)a)));
     }
 
-    public static unsafe dt* aov(dt* a, dt* it)
+    public static unsafe ListIterator* ListIteratorAssign(ListIterator* a, ListIterator* it)
     {
         *(void**)a = *(void**)it;
         return a;
     }
 
     /// <summary>
-    /// Same null ordering as amx: null sorts before any string, and two nulls compare equal.
+    /// Same null ordering as QStrListCompareItems: null sorts before any string, and two nulls
+    /// compare equal.
     /// </summary>
     public static unsafe int qstrcmp(sbyte* str1, sbyte* str2)
     {
@@ -2620,7 +2644,7 @@ internal partial class Module
         return *(int*)((byte*)a + 44);
     }
 
-    public static unsafe QUuid* aoy(QUuid* a, QUuid* uuid)
+    public static unsafe QUuid* QUuidAssign(QUuid* a, QUuid* uuid)
     {
         memcpy(a, uuid, (uint)16);
         return a;
@@ -2628,60 +2652,60 @@ internal partial class Module
 
     /// <summary>
     /// The value lives 8 bytes into the QUObject. For bool, int and pointer types that slot holds
-    /// the value itself; for QString (apb) it holds a pointer to the string.
+    /// the value itself; for QString (QUTypeQStringGet) it holds a pointer to the string.
     /// </summary>
-    public static unsafe bool* aoz(QUType_bool* a, QUObject* o)
+    public static unsafe bool* QUTypeBoolGet(QUType_bool* a, QUObject* o)
     {
         return (bool*)((byte*)o + 8);
     }
 
-    public static unsafe int* apa(QUType_int* a, QUObject* o)
+    public static unsafe int* QUTypeIntGet(QUType_int* a, QUObject* o)
     {
         return (int*)((byte*)o + 8);
     }
 
-    public static unsafe QString* apb(QUType_QString* a, QUObject* o)
+    public static unsafe QString* QUTypeQStringGet(QUType_QString* a, QUObject* o)
     {
         return *(QString**)((byte*)o + 8);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool apj(AsfMain* a, int id, QUObject* o)
+    public static unsafe bool AsfMainInvoke(AsfMain* a, int id, QUObject* o)
     {
-        return azo((QDialog*)a, id, o);
+        return QDialogInvoke((QDialog*)a, id, o);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool apk(AsfMain* a, int id, int f, QVariant* v)
+    public static unsafe bool AsfMainProperty(AsfMain* a, int id, int f, QVariant* v)
     {
-        return azp((QDialog*)a, id, f, v);
+        return QDialogProperty((QDialog*)a, id, f, v);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool apl(QObject* obj, int id, int f, QVariant* v)
+    public static unsafe bool AsfMainStaticProperty(QObject* obj, int id, int f, QVariant* v)
     {
         return false;
     }
 
-    public static unsafe void** apm(QUType_ptr* a, QUObject* o)
+    public static unsafe void** QUTypePtrGet(QUType_ptr* a, QUObject* o)
     {
         return (void**)((byte*)o + 8);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool apu(SecuDialog* a, int id, QUObject* o)
+    public static unsafe bool SecuDialogInvoke(SecuDialog* a, int id, QUObject* o)
     {
-        return azo((QDialog*)a, id, o);
+        return QDialogInvoke((QDialog*)a, id, o);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool apv(SecuDialog* a, int id, int f, QVariant* v)
+    public static unsafe bool SecuDialogProperty(SecuDialog* a, int id, int f, QVariant* v)
     {
-        return azp((QDialog*)a, id, f, v);
+        return QDialogProperty((QDialog*)a, id, f, v);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool apw(QObject* obj, int id, int f, QVariant* v)
+    public static unsafe bool SecuDialogStaticProperty(QObject* obj, int id, int f, QVariant* v)
     {
         return false;
     }
@@ -2690,52 +2714,52 @@ internal partial class Module
     /// The char is widened through byte, so it is zero-extended. A char of -1 (0xFF) becomes code
     /// unit 0x00FF, not 0xFFFF, so only code units 0–255 can come out of this overload.
     /// </summary>
-    public static unsafe QChar* aez(QChar* a, sbyte c)
+    public static unsafe QChar* QCharAssign(QChar* a, sbyte c)
     {
         *(ushort*)a = (byte)c;
         return a;
     }
 
-    public static unsafe QString* afc(QString* a, sbyte* str)
+    public static unsafe QString* QStringAddAssign(QString* a, sbyte* str)
     {
-        return auz(a, str);
+        return QStringAppend(a, str);
     }
 
-    public static unsafe void apz(QPtrCollection* a, [MarshalAs(UnmanagedType.U1)] bool enable)
+    public static unsafe void QPtrCollectionSetAutoDelete(QPtrCollection* a, [MarshalAs(UnmanagedType.U1)] bool enable)
     {
         *(bool*)((byte*)a + 4) = enable;
     }
 
     /// <summary>
-    /// Returns the item held in the first word of the node for index, or null when azt returns no
-    /// node. An index past the end therefore yields null rather than an error.
+    /// Returns the item held in the first word of the node for index, or null when QGListLocate
+    /// returns no node. An index past the end therefore yields null rather than an error.
     /// </summary>
-    public static unsafe void* aqa(QGList* a, uint index)
+    public static unsafe void* QGListAt(QGList* a, uint index)
     {
-        QLNode* n = azt(a, index);
+        QLNode* n = QGListLocate(a, index);
         return n != null ? *(void**)n
             : null;
     }
 
-    public static unsafe QStringList* ane(QStringList* a)
+    public static unsafe QStringList* QStringListConstruct(QStringList* a)
     {
-        anu((br*)a);
+        StringListConstruct((StringList*)a);
         return a;
     }
 
-    public static unsafe QSize* aqb(QSize* a, int w, int h)
+    public static unsafe QSize* QSizeConstruct(QSize* a, int w, int h)
     {
         *(int*)a = w;
         *((int*)a + 1) = h;
         return a;
     }
 
-    public static unsafe int aqc(QSize* a)
+    public static unsafe int QSizeWidth(QSize* a)
     {
         return *(int*)a;
     }
 
-    public static unsafe int aqd(QSize* a)
+    public static unsafe int QSizeHeight(QSize* a)
     {
         return *((int*)a + 1);
     }
@@ -2745,7 +2769,7 @@ internal partial class Module
     /// and (3, 8) give (10, 8). All four inputs are read before b is written, so b may be the same
     /// object as a or other.
     /// </summary>
-    public static unsafe QSize* aqe(QSize* a, QSize* b, QSize* other)
+    public static unsafe QSize* QSizeExpandedTo(QSize* a, QSize* b, QSize* other)
     {
         int otherHeight = *((int*)other + 1);
         int height = *((int*)a + 1);
@@ -2764,7 +2788,7 @@ internal partial class Module
     /// Empty rectangle: left and top are 0 and right and bottom are -1, so width and height
     /// computed as right - left + 1 come out as 0.
     /// </summary>
-    public static unsafe QRect* aqf(QRect* a)
+    public static unsafe QRect* QRectConstruct(QRect* a)
     {
         int* r = (int*)a;
         r[1] = 0;
@@ -2778,7 +2802,7 @@ internal partial class Module
     /// Stores right and bottom edges, not sizes: left 10 with width 5 gives right 14. A width or
     /// height of 0 gives an edge one less than the start, which is the empty form above.
     /// </summary>
-    public static unsafe QRect* aqf(QRect* a, int left, int top, int width, int height)
+    public static unsafe QRect* QRectConstruct(QRect* a, int left, int top, int width, int height)
     {
         int* r = (int*)a;
         r[0] = left;
@@ -2788,7 +2812,7 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe int aqg(QKeyEvent* a)
+    public static unsafe int QKeyEventKey(QKeyEvent* a)
     {
         return *(ushort*)((byte*)a + 16);
     }
@@ -2796,16 +2820,16 @@ internal partial class Module
     /// <summary>
     /// -2 is ~1, so only bit 0 of the int at 24 is cleared and every other bit stays.
     /// </summary>
-    public static unsafe void aqh(QKeyEvent* a)
+    public static unsafe void QKeyEventIgnore(QKeyEvent* a)
     {
         *(int*)((byte*)a + 24) &= -2;
     }
 
-    public static unsafe QColor* aqi(QColor* a, int r, int g, int b)
+    public static unsafe QColor* QColorConstruct(QColor* a, int r, int g, int b)
     {
         *(int*)a = 1224736768;
         *((int*)a + 1) = 1145655892;
-        azu(a, r, g, b);
+        QColorSetRgb(a, r, g, b);
         return a;
     }
 
@@ -2814,7 +2838,7 @@ internal partial class Module
     /// flag as bit 12 (4096). Example: hor 1, ver 5, hfw true gives 1 | 320 | 4096 = 4417. The
     /// inputs are not masked, so a hor or ver above 63 spills into the next field.
     /// </summary>
-    public static unsafe QSizePolicy* aqj(QSizePolicy* a, int hor, int ver, [MarshalAs(UnmanagedType.U1)] bool hfw)
+    public static unsafe QSizePolicy* QSizePolicyConstruct(QSizePolicy* a, int hor, int ver, [MarshalAs(UnmanagedType.U1)] bool hfw)
     {
         *(int*)a = (hfw ? 4096
             : 0) | ver << 6 | hor;
@@ -2822,10 +2846,10 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Reads back bit 12, as set by aqj and aqn.
+    /// Reads back bit 12, as set by both overloads of QSizePolicyConstruct.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool aqk(QSizePolicy* a)
+    public static unsafe bool QSizePolicyHasHeightForWidth(QSizePolicy* a)
     {
         return (*(int*)a >> 12 & 1) != 0;
     }
@@ -2833,7 +2857,7 @@ internal partial class Module
     /// <summary>
     /// Replaces bits 24–31 with sf and keeps the low 24 bits (16777215 is 0x00FFFFFF).
     /// </summary>
-    public static unsafe void aql(QSizePolicy* a, byte sf)
+    public static unsafe void QSizePolicySetHorStretch(QSizePolicy* a, byte sf)
     {
         *(int*)a = sf << 24 | *(int*)a & 16777215;
     }
@@ -2841,110 +2865,112 @@ internal partial class Module
     /// <summary>
     /// Replaces bits 16–23 with sf. -16711681 is 0xFF00FFFF, which keeps every other bit.
     /// </summary>
-    public static unsafe void aqm(QSizePolicy* a, byte sf)
+    public static unsafe void QSizePolicySetVerStretch(QSizePolicy* a, byte sf)
     {
         *(int*)a = sf << 16 | *(int*)a & -16711681;
     }
 
     /// <summary>
-    /// The low 16 bits come from the same packing as aqj. hors goes to bits 24–31 and vers to bits
-    /// 16–23, the same places aql and aqm write. Example: hors 2 and vers 3 add 0x02030000 to the
-    /// packed low half.
+    /// The low 16 bits come from the same packing as QSizePolicyConstruct. hors goes to bits 24–31
+    /// and vers to bits 16–23, the same places QSizePolicySetHorStretch and
+    /// QSizePolicySetVerStretch write. Example: hors 2 and vers 3 add 0x02030000 to the packed low
+    /// half.
     /// </summary>
-    public static unsafe QSizePolicy* aqn(QSizePolicy* a, int hor, int ver, byte hors, byte vers, [MarshalAs(UnmanagedType.U1)] bool hfw)
+    public static unsafe QSizePolicy* QSizePolicyConstruct(QSizePolicy* a, int hor, int ver, byte hors, byte vers, [MarshalAs(UnmanagedType.U1)] bool hfw)
     {
         *(int*)a = ((hfw ? 4096
             : 0) | ver << 6 | hor) & 65535 | (hors << 8 | vers) << 16;
         return a;
     }
 
-    public static unsafe QLayout* aqo(QWidget* a)
+    public static unsafe QLayout* QWidgetLayout(QWidget* a)
     {
         return *(QLayout**)((byte*)a + 100);
     }
 
-    public static unsafe QRect* aqp(QWidget* a)
+    public static unsafe QRect* QWidgetGeometry(QWidget* a)
     {
         return (QRect*)((byte*)a + 68);
     }
 
-    public static unsafe QFont* aqr(QWidget* a, QFont* b)
+    public static unsafe QFont* QWidgetFont(QWidget* a, QFont* b)
     {
-        azv(b, (QFont*)((byte*)a + 96));
+        QFontCopy(b, (QFont*)((byte*)a + 96));
         return b;
     }
 
     /// <summary>
-    /// Sets the given bits in the flag word at 56. aqt clears bits in that same word, and aqu sets
-    /// bits in the second word at 60.
+    /// Sets the given bits in the flag word at 56. QWidgetClearState clears bits in that same word,
+    /// and QWidgetSetFlags sets bits in the second word at 60.
     /// </summary>
-    public static unsafe void aqs(QWidget* a, uint flags)
+    public static unsafe void QWidgetSetState(QWidget* a, uint flags)
     {
         *(int*)((byte*)a + 56) |= (int)flags;
     }
 
-    public static unsafe void aqt(QWidget* a, uint n)
+    public static unsafe void QWidgetClearState(QWidget* a, uint n)
     {
         *(int*)((byte*)a + 56) &= ~(int)n;
     }
 
-    public static unsafe void aqu(QWidget* a, uint flags)
+    public static unsafe void QWidgetSetFlags(QWidget* a, uint flags)
     {
         *(int*)((byte*)a + 60) |= (int)flags;
     }
 
-    public static unsafe QDate* aqx(QDate* a)
+    public static unsafe QDate* QDateConstruct(QDate* a)
     {
         *(int*)a = 0;
         return a;
     }
 
-    public static unsafe QTime* aqy(QTime* a)
+    public static unsafe QTime* QTimeConstruct(QTime* a)
     {
         *(int*)a = 0;
         return a;
     }
 
-    public static unsafe QDateTime* aqz(QDateTime* a)
+    public static unsafe QDateTime* QDateTimeConstruct(QDateTime* a)
     {
         *(int*)a = 0;
         *((int*)a + 1) = 0;
         return a;
     }
 
-    public static unsafe QMetaObject* ara(AsfMain* a)
+    public static unsafe QMetaObject* AsfMainMetaObject(AsfMain* a)
     {
-        return apg();
+        return AsfMainStaticMetaObject();
     }
 
     /// <summary>
-    /// True when bit 3 or bit 4 (mask 24) of the word at 116 is set; ard applies the same test.
+    /// True when bit 3 or bit 4 (mask 24) of the word at 116 is set; QCheckBoxIsChecked applies the
+    /// same test.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool arb(QButton* a)
+    public static unsafe bool QButtonIsOn(QButton* a)
     {
         return (*(int*)((byte*)a + 116) & 24) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ard(QCheckBox* a)
+    public static unsafe bool QCheckBoxIsChecked(QCheckBox* a)
     {
         return (*(int*)((byte*)a + 116) & 24) != 0;
     }
 
-    public static unsafe void are(QCheckBox* a, [MarshalAs(UnmanagedType.U1)] bool check)
+    public static unsafe void QCheckBoxSetChecked(QCheckBox* a, [MarshalAs(UnmanagedType.U1)] bool check)
     {
-        arc((QButton*)a, check);
+        QButtonSetOn((QButton*)a, check);
     }
 
-    public static unsafe void ark(QSpacerItem* a)
+    public static unsafe void QSpacerItemDestroy(QSpacerItem* a)
     {
-        azw((QLayoutItem*)a);
+        QLayoutItemDestroy((QLayoutItem*)a);
     }
 
-    public static unsafe void aro(QStringList* a)
+    public static unsafe void QStringListDestroy(QStringList* a)
     {
-        any(*(cb**)a);
+        StringListDataRelease(*(StringListData**)a);
     }
 
     public static unsafe void art(AsfMain* a)
@@ -2969,14 +2995,14 @@ internal partial class Module
     {
     }
 
-    public static unsafe br* anu(br* a)
+    public static unsafe StringList* StringListConstruct(StringList* a)
     {
-        cb* tmp = ((cb*)(@new(12)));
+        StringListData* tmp = ((StringListData*)(@new(12)));
         bool constructed = false;
-        cb* result;
+        StringListData* result;
         try
         {
-            result = tmp != null ? aog(tmp)
+            result = tmp != null ? StringListDataConstruct(tmp)
                 : null;
             constructed = true;
         }
@@ -2987,53 +3013,54 @@ internal partial class Module
                 delete(tmp);
             }
         }
-        *(cb**)a = result;
+        *(StringListData**)a = result;
         return a;
     }
 
     /// <summary>
-    /// Constructs an empty adapter list whose deleteItem, the handle at 0, is aug.
+    /// Constructs an empty adapter list whose deleteItem, the handle at 0, is
+    /// AdapterListDeleteItem.
     /// </summary>
-    public static unsafe ck* atn(ck* a)
+    public static unsafe AdapterList* AdapterListConstruct(AdapterList* a)
     {
-        aye((QGList*)a);
-        *(int*)a = ((IntPtr)GCHandle.Alloc(new Action<IntPtr, IntPtr>((l, d) => aug((ck*)l, (void*)d)))).ToInt32();
+        QGListConstruct((QGList*)a);
+        *(int*)a = ((IntPtr)GCHandle.Alloc(new Action<IntPtr, IntPtr>((l, d) => AdapterListDeleteItem((AdapterList*)l, (void*)d)))).ToInt32();
         return a;
     }
 
-    public static unsafe uint ato(ck* a)
+    public static unsafe uint AdapterListCount(AdapterList* a)
     {
         return *(uint*)((byte*)a + 24);
     }
 
-    public static unsafe void atp(ck* a)
+    public static unsafe void AdapterListClear(AdapterList* a)
     {
-        ayg((QGList*)a);
+        QGListClear((QGList*)a);
     }
 
     /// <summary>
-    /// An index past the end yields null through aqa.
+    /// An index past the end yields null through QGListAt.
     /// </summary>
-    public static unsafe CAdapter* atq(ck* a, uint i)
+    public static unsafe CAdapter* AdapterListAt(AdapterList* a, uint i)
     {
-        return ((CAdapter*)(aqa((QGList*)a, i)));
+        return ((CAdapter*)(QGListAt((QGList*)a, i)));
     }
 
-    public static unsafe CAdapter* atr(ck* a)
+    public static unsafe CAdapter* AdapterListFirst(AdapterList* a)
     {
-        return ((CAdapter*)(bbl((QGList*)a)));
+        return ((CAdapter*)(QGListFirst((QGList*)a)));
     }
 
-    public static unsafe CAdapter* ats(ck* a)
+    public static unsafe CAdapter* AdapterListNext(AdapterList* a)
     {
-        return ((CAdapter*)(bbm((QGList*)a)));
+        return ((CAdapter*)(QGListNext((QGList*)a)));
     }
 
     /// <summary>
-    /// Same handle scheme as alu through alx, here for a CMWmi object. The same 32-bit rule and the
-    /// same free-once rule apply.
+    /// Same handle scheme as ManagementObjectHandleConstruct through ManagementObjectHandleTarget,
+    /// here for a CMWmi object. The same 32-bit rule and the same free-once rule apply.
     /// </summary>
-    public static unsafe fk* att(fk* a)
+    public static unsafe CMWmiHandle* CMWmiHandleConstruct(CMWmiHandle* a)
     {
         GCHandle handle = GCHandle.Alloc(null);
         IntPtr ptr = (IntPtr)handle;
@@ -3041,86 +3068,87 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe void atu(fk* a)
+    public static unsafe void CMWmiHandleDestroy(CMWmiHandle* a)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
         handle.Free();
         *(int*)a = 0;
     }
 
-    public static unsafe fk* atv(fk* a, CMWmi t)
+    public static unsafe CMWmiHandle* CMWmiHandleAssign(CMWmiHandle* a, CMWmi t)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
         handle.Target = t;
         return a;
     }
 
-    public static unsafe CMWmi atw(fk* a)
+    public static unsafe CMWmi CMWmiHandleTarget(CMWmiHandle* a)
     {
         GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
         return (CMWmi)handle.Target;
     }
 
     /// <summary>
-    /// Constructs an empty event-trap list whose deleteItem, the handle at 0, is auh.
+    /// Constructs an empty event-trap list whose deleteItem, the handle at 0, is PetListDeleteItem.
     /// </summary>
-    public static unsafe dn* aty(dn* a)
+    public static unsafe PetList* PetListConstruct(PetList* a)
     {
-        aye((QGList*)a);
-        *(int*)a = ((IntPtr)GCHandle.Alloc(new Action<IntPtr, IntPtr>((l, d) => auh((dn*)l, (void*)d)))).ToInt32();
+        QGListConstruct((QGList*)a);
+        *(int*)a = ((IntPtr)GCHandle.Alloc(new Action<IntPtr, IntPtr>((l, d) => PetListDeleteItem((PetList*)l, (void*)d)))).ToInt32();
         return a;
     }
 
-    public static unsafe uint atz(dn* a)
+    public static unsafe uint PetListCount(PetList* a)
     {
         return *(uint*)((byte*)a + 24);
     }
 
-    public static unsafe void aua(dn* a, CPet* d)
+    public static unsafe void PetListAppend(PetList* a, CPet* d)
     {
-        ayt((QGList*)a, d);
+        QGListAppend((QGList*)a, d);
     }
 
-    public static unsafe void aub(dn* a)
+    public static unsafe void PetListClear(PetList* a)
     {
-        ayg((QGList*)a);
+        QGListClear((QGList*)a);
     }
 
     /// <summary>
-    /// With the byte at 4 set, a non-null adapter is first torn down by afo and then freed. Null
-    /// items are skipped, and with the byte clear nothing is freed at all.
+    /// With the byte at 4 set, a non-null adapter is first torn down by AdapterDestroy and then
+    /// freed. Null items are skipped, and with the byte clear nothing is freed at all.
     /// </summary>
-    public static unsafe void aug(ck* a, void* d)
+    public static unsafe void AdapterListDeleteItem(AdapterList* a, void* d)
     {
         if (*((byte*)a + 4) != 0 && d != null)
         {
-            afo((CAdapter*)d);
+            AdapterDestroy((CAdapter*)d);
             delete(d);
         }
     }
 
     /// <summary>
-    /// Same rule for CPet items. aom does nothing, so only the memory is released.
+    /// Same rule for CPet items. PetDestroy does nothing, so only the memory is released.
     /// </summary>
-    public static unsafe void auh(dn* a, void* d)
+    public static unsafe void PetListDeleteItem(PetList* a, void* d)
     {
         if (*((byte*)a + 4) != 0 && d != null)
         {
-            aom((CPet*)d);
+            PetDestroy((CPet*)d);
             delete(d);
         }
     }
 
-    public static unsafe QMetaObject* aul(SecuDialog* a)
+    public static unsafe QMetaObject* SecuDialogMetaObject(SecuDialog* a)
     {
-        return apr();
+        return SecuDialogStaticMetaObject();
     }
 
     /// <summary>
-    /// Sets the byte at 132 to 1 without calling auk. auo stores 0 and aup and aur store 1, each
-    /// before calling auk, and auq returns the last value stored.
+    /// Sets the byte at 132 to 1 without calling QWidgetClose. SecuDialogReject stores 0 and
+    /// SecuDialogAccept and SecuDialogAcceptFrom store 1, each before calling QWidgetClose, and
+    /// SecuDialogAccepted returns the last value stored.
     /// </summary>
-    public static unsafe void aum(SecuDialog* a)
+    public static unsafe void SecuDialogSetAccepted(SecuDialog* a)
     {
         *((byte*)a + 132) = 1;
     }
@@ -3130,29 +3158,29 @@ internal partial class Module
     }
 
     /// <summary>
-    /// The byte is written before auk is called, so the new value is already in place while auk
-    /// runs.
+    /// The byte is written before QWidgetClose is called, so the new value is already in place
+    /// while QWidgetClose runs.
     /// </summary>
-    public static unsafe void auo(SecuDialog* a)
+    public static unsafe void SecuDialogReject(SecuDialog* a)
     {
         *((byte*)a + 132) = 0;
-        auk((QWidget*)a);
+        QWidgetClose((QWidget*)a);
     }
 
-    public static unsafe void aup(SecuDialog* a)
+    public static unsafe void SecuDialogAccept(SecuDialog* a)
     {
         *((byte*)a + 132) = 1;
-        auk((QWidget*)a);
+        QWidgetClose((QWidget*)a);
     }
 
-    public static unsafe byte auq(SecuDialog* a)
+    public static unsafe byte SecuDialogAccepted(SecuDialog* a)
     {
         return *((byte*)a + 132);
     }
 
-    public static unsafe void aur(SecuDialog* a, QObject* sender)
+    public static unsafe void SecuDialogAcceptFrom(SecuDialog* a, QObject* sender)
     {
         *((byte*)a + 132) = 1;
-        auk((QWidget*)a);
+        QWidgetClose((QWidget*)a);
     }
 }

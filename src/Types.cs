@@ -22,38 +22,34 @@ struct AsfMain { }
 [StructLayout(LayoutKind.Sequential, Size = 133)]
 struct SecuDialog { }
 
-// bh holds a ManagementObject and fk a CMWmi, each as a GCHandle in four bytes.
+// Each handle holds its object as a GCHandle in four bytes.
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-struct bh { }
+struct ManagementObjectHandle { }
 
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-struct fk { }
+struct CMWmiHandle { }
 
-[StructLayout(LayoutKind.Sequential, Size = 4)]
-struct j { }
-
-// br is a string list (its shared data cb at 0), bs and dt are list iterators (a node pointer),
-// cb is the string list's shared data and cc one of its nodes; ca, ck and dn are pointer lists.
+// A StringList holds its StringListData at 0, and each iterator a node pointer.
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-struct br { }
+struct StringList { }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-struct bs { }
+struct StringListIterator { }
 
 [StructLayout(LayoutKind.Sequential, Size = 28)]
-struct ca { }
+struct PtrList { }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-struct cb { }
+struct StringListData { }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-struct cc { }
+struct StringListNode { }
 
 [StructLayout(LayoutKind.Sequential, Size = 28)]
-struct ck { }
+struct AdapterList { }
 
 [StructLayout(LayoutKind.Sequential, Size = 28)]
-struct dn { }
+struct PetList { }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-struct dt { }
+struct ListIterator { }

@@ -1,7 +1,7 @@
 // Stand-in for the 3.x widget library's functions that Module calls, which can't be had for this
 // runtime, and for the C++ runtime's output-stream sentries: strings (QString), pointer lists
-// (QGList), arrays (QGArray), the data stream, qstrdup, the dialog, widget, button, colour, font and
-// layout item calls, and the meta objects. Each keeps the name and parameters of the extern it
+// (QGList), arrays (QGArray), the data stream, qstrdup, the dialog, widget, button, colour, font
+// and layout item calls, and the meta objects. Each keeps the name and parameters of the extern it
 // replaces; the layouts are those that stubs/QtTypes.cs describes.
 using System;
 using System.Collections.Generic;
@@ -11,7 +11,8 @@ using System.Text;
 
 internal partial class Module
 {
-    // The C strings that ays handed out, by string handle; each is freed when its string changes.
+    // The C strings that QStringLatin1 handed out, by string handle; each is freed when its string
+    // changes.
     private static readonly Dictionary<int, IntPtr> latin1 = new Dictionary<int, IntPtr>();
 
     private static IntPtr cmdToolsMeta, asfMainMeta, secuDialogMeta;
@@ -19,7 +20,7 @@ internal partial class Module
     /// <summary>
     /// Returns the object that the GCHandle in the four-byte slot holds, or null for a slot of 0.
     /// </summary>
-    private static unsafe object bfa(int* slot)
+    private static unsafe object HandleTarget(int* slot)
     {
         return *slot == 0 ? null : ((GCHandle)new IntPtr(*slot)).Target;
     }
@@ -27,7 +28,7 @@ internal partial class Module
     /// <summary>
     /// Frees the slot's old handle, if any, and stores a new one for t, or 0 when t is null.
     /// </summary>
-    private static unsafe void bfb(int* slot, object t)
+    private static unsafe void SetHandle(int* slot, object t)
     {
         if (*slot != 0)
         {
@@ -37,23 +38,24 @@ internal partial class Module
     }
 
     /// <summary>
-    /// Gives the string the text t (null makes it the null string) and frees its C string from ays.
+    /// Gives the string the text t (null makes it the null string) and frees its C string from
+    /// QStringLatin1.
     /// </summary>
-    private static unsafe QString* bfc(QString* a, string t)
+    private static unsafe QString* SetText(QString* a, string t)
     {
         if (latin1.TryGetValue(*(int*)a, out IntPtr c))
         {
             Marshal.FreeHGlobal(c);
             latin1.Remove(*(int*)a);
         }
-        bfb((int*)a, t);
+        SetHandle((int*)a, t);
         return a;
     }
 
     /// <summary>
     /// Reads a NUL-ended Latin-1 C string; a null pointer gives null.
     /// </summary>
-    private static unsafe string bfd(sbyte* s)
+    private static unsafe string Latin1String(sbyte* s)
     {
         return s == null ? null : new string(s, 0, (int)strlen(s), Encoding.GetEncoding(28591));
     }
@@ -64,31 +66,31 @@ internal partial class Module
     /// <summary>
     /// The null string.
     /// </summary>
-    public static unsafe QString* afa(QString* a)
+    public static unsafe QString* QStringConstruct(QString* a)
     {
         *(int*)a = 0;
         return a;
     }
 
-    public static unsafe QString* afa(QString* a, QString* b)
+    public static unsafe QString* QStringConstruct(QString* a, QString* b)
     {
-        afa(a);
-        return bfc(a, (string)bfa((int*)b));
+        QStringConstruct(a);
+        return SetText(a, (string)HandleTarget((int*)b));
     }
 
-    public static unsafe void afb(QString* a)
+    public static unsafe void QStringDestroy(QString* a)
     {
-        bfc(a, null);
+        SetText(a, null);
     }
 
-    public static unsafe QString* avc(QString* a, QString* b)
+    public static unsafe QString* QStringAssign(QString* a, QString* b)
     {
-        return bfc(a, (string)bfa((int*)b));
+        return SetText(a, (string)HandleTarget((int*)b));
     }
 
-    public static unsafe QString* avc(QString* a, sbyte* b)
+    public static unsafe QString* QStringAssign(QString* a, sbyte* b)
     {
-        return bfc(a, bfd(b));
+        return SetText(a, Latin1String(b));
     }
 
     /// <summary>
@@ -97,39 +99,39 @@ internal partial class Module
     /// and an empty one are not equal.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool avd(QString* a, QString* b)
+    public static unsafe bool QStringEquals(QString* a, QString* b)
     {
-        return (string)bfa((int*)a) == (string)bfa((int*)b);
+        return (string)HandleTarget((int*)a) == (string)HandleTarget((int*)b);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool ave(QString* a, QString* b)
+    public static unsafe bool QStringNotEquals(QString* a, QString* b)
     {
-        return !avd(a, b);
+        return !QStringEquals(a, b);
     }
 
     /// <summary>
     /// Appends b; appending a null string changes nothing, and a null a takes b's text.
     /// </summary>
-    public static unsafe QString* auz(QString* a, QString* b)
+    public static unsafe QString* QStringAppend(QString* a, QString* b)
     {
-        string t = (string)bfa((int*)b);
-        return t == null ? a : bfc(a, (string)bfa((int*)a) + t);
+        string t = (string)HandleTarget((int*)b);
+        return t == null ? a : SetText(a, (string)HandleTarget((int*)a) + t);
     }
 
-    public static unsafe QString* auz(QString* a, sbyte* b)
+    public static unsafe QString* QStringAppend(QString* a, sbyte* b)
     {
-        string t = bfd(b);
-        return t == null ? a : bfc(a, (string)bfa((int*)a) + t);
+        string t = Latin1String(b);
+        return t == null ? a : SetText(a, (string)HandleTarget((int*)a) + t);
     }
 
     /// <summary>
     /// The text as a NUL-ended Latin-1 C string, valid until the string changes; null for the null
     /// string.
     /// </summary>
-    public static unsafe sbyte* ays(QString* a)
+    public static unsafe sbyte* QStringLatin1(QString* a)
     {
-        string t = (string)bfa((int*)a);
+        string t = (string)HandleTarget((int*)a);
         if (t == null)
         {
             return null;
@@ -145,7 +147,7 @@ internal partial class Module
     }
 
     /// <summary>
-    /// A malloc'd copy that avb can free; null for null.
+    /// A malloc'd copy that free releases; null for null.
     /// </summary>
     public static unsafe sbyte* qstrdup(sbyte* p0)
     {
@@ -161,32 +163,32 @@ internal partial class Module
     /// The nodes of a list, behind the handle at 8. Each node is a block from @new whose first word
     /// is the item.
     /// </summary>
-    private static unsafe List<IntPtr> bfe(QGList* a)
+    private static unsafe List<IntPtr> Nodes(QGList* a)
     {
-        return (List<IntPtr>)bfa((int*)((byte*)a + 8));
+        return (List<IntPtr>)HandleTarget((int*)((byte*)a + 8));
     }
 
     /// <summary>
     /// Constructs an empty list with auto-delete off and no deleteItem of a list type yet: the
     /// list type's constructor puts the handle of its deleteItem at 0 afterwards.
     /// </summary>
-    public static unsafe QGList* aye(QGList* a)
+    public static unsafe QGList* QGListConstruct(QGList* a)
     {
         byte* p = (byte*)a;
         *(int*)p = 0;
         *(p + 4) = 0;
         *(int*)(p + 8) = 0;
-        bfb((int*)(p + 8), new List<IntPtr>());
+        SetHandle((int*)(p + 8), new List<IntPtr>());
         *(int*)(p + 12) = -1;
         *(uint*)(p + 24) = 0;
         return a;
     }
 
-    public static unsafe void ayt(QGList* a, void* p1)
+    public static unsafe void QGListAppend(QGList* a, void* p1)
     {
         void** node = (void**)@new((uint)sizeof(QLNode));
         *node = p1;
-        bfe(a).Add((IntPtr)node);
+        Nodes(a).Add((IntPtr)node);
         *(uint*)((byte*)a + 24) += 1;
     }
 
@@ -194,10 +196,10 @@ internal partial class Module
     /// Removes every node. Each item goes to the list type's deleteItem, which frees it when the
     /// list's auto-delete byte is set.
     /// </summary>
-    public static unsafe void ayg(QGList* a)
+    public static unsafe void QGListClear(QGList* a)
     {
-        var deleteItem = (Action<IntPtr, IntPtr>)bfa((int*)a);
-        List<IntPtr> nodes = bfe(a);
+        var deleteItem = (Action<IntPtr, IntPtr>)HandleTarget((int*)a);
+        List<IntPtr> nodes = Nodes(a);
         foreach (IntPtr node in nodes)
         {
             deleteItem?.Invoke((IntPtr)a, *(IntPtr*)node);
@@ -208,9 +210,9 @@ internal partial class Module
         *(uint*)((byte*)a + 24) = 0;
     }
 
-    public static unsafe QLNode* azt(QGList* a, uint p1)
+    public static unsafe QLNode* QGListLocate(QGList* a, uint p1)
     {
-        List<IntPtr> nodes = bfe(a);
+        List<IntPtr> nodes = Nodes(a);
         return p1 < nodes.Count ? (QLNode*)nodes[(int)p1] : null;
     }
 
@@ -218,62 +220,64 @@ internal partial class Module
     /// Makes the node at index the current one (at 12) and returns its item; past either end there
     /// is no current node and the result is null.
     /// </summary>
-    private static unsafe void* bff(QGList* a, int index)
+    private static unsafe void* MakeCurrent(QGList* a, int index)
     {
-        List<IntPtr> nodes = bfe(a);
+        List<IntPtr> nodes = Nodes(a);
         int* current = (int*)((byte*)a + 12);
         *current = index >= 0 && index < nodes.Count ? index : -1;
         return *current < 0 ? null : *(void**)nodes[*current];
     }
 
-    public static unsafe void* bbl(QGList* a)
+    public static unsafe void* QGListFirst(QGList* a)
     {
-        return bff(a, 0);
+        return MakeCurrent(a, 0);
     }
 
-    public static unsafe void* bbm(QGList* a)
+    public static unsafe void* QGListNext(QGList* a)
     {
         int current = *(int*)((byte*)a + 12);
-        return current < 0 ? null : bff(a, current + 1);
+        return current < 0 ? null : MakeCurrent(a, current + 1);
     }
 
     /// <summary>
     /// Clears a and appends every item of b.
     /// </summary>
-    public static unsafe QGList* ayf(QGList* a, QGList* b)
+    public static unsafe QGList* QGListAssign(QGList* a, QGList* b)
     {
         if (a != b)
         {
-            ayg(a);
-            foreach (IntPtr node in bfe(b))
+            QGListClear(a);
+            foreach (IntPtr node in Nodes(b))
             {
-                ayt(a, *(void**)node);
+                QGListAppend(a, *(void**)node);
             }
         }
         return a;
     }
 
     /// <summary>
-    /// After azd the two arrays share their bytes; avh gives a a copy of b's own.
+    /// After QGArrayAssign the two arrays share their bytes; QGArrayDuplicate gives a a copy of b's
+    /// own.
     /// </summary>
-    public static unsafe QGArray* azd(QGArray* p0, QGArray* p1)
+    public static unsafe QGArray* QGArrayAssign(QGArray* p0, QGArray* p1)
     {
-        bfb((int*)p0, bfa((int*)p1));
+        SetHandle((int*)p0, HandleTarget((int*)p1));
         return p0;
     }
 
-    public static unsafe QGArray* avh(QGArray* p0, QGArray* p1)
+    public static unsafe QGArray* QGArrayDuplicate(QGArray* p0, QGArray* p1)
     {
-        bfb((int*)p0, ((byte[])bfa((int*)p1))?.Clone());
+        SetHandle((int*)p0, ((byte[])HandleTarget((int*)p1))?.Clone());
         return p0;
     }
 
     /// <summary>
-    /// Reads a string as ayr writes it into a block from @new, or null for a length of 0.
+    /// Reads a string as QDataStreamWrite writes it into a block from @new, or null for a length of
+    /// 0.
     /// </summary>
-    public static unsafe QDataStream* ayq(QDataStream* p0, sbyte** p1)
+    public static unsafe QDataStream* QDataStreamRead(QDataStream* p0, sbyte** p1)
     {
-        var reader = new BinaryReader((Stream)bfa((int*)p0));
+        var reader = new BinaryReader((Stream)HandleTarget((int*)p0));
         uint size = reader.ReadUInt32();
         *p1 = size == 0 ? null : (sbyte*)@new(size);
         for (uint i = 0; i < size; i++)
@@ -287,9 +291,9 @@ internal partial class Module
     /// Writes a 32-bit length, then the bytes and the NUL that it counts; a null string is a length
     /// of 0.
     /// </summary>
-    public static unsafe QDataStream* ayr(QDataStream* p0, sbyte* p1)
+    public static unsafe QDataStream* QDataStreamWrite(QDataStream* p0, sbyte* p1)
     {
-        var writer = new BinaryWriter((Stream)bfa((int*)p0));
+        var writer = new BinaryWriter((Stream)HandleTarget((int*)p0));
         uint size = p1 == null ? 0 : strlen(p1) + 1;
         writer.Write(size);
         for (uint i = 0; i < size; i++)
@@ -304,13 +308,13 @@ internal partial class Module
     /// The stand-in dialog has no slot or property of its own.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool azo(QDialog* p0, int p1, QUObject* p2)
+    public static unsafe bool QDialogInvoke(QDialog* p0, int p1, QUObject* p2)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool azp(QDialog* p0, int p1, int p2, QVariant* p3)
+    public static unsafe bool QDialogProperty(QDialog* p0, int p1, int p2, QVariant* p3)
     {
         return false;
     }
@@ -318,21 +322,21 @@ internal partial class Module
     /// <summary>
     /// Closes the widget: clears the visible bit (4) of the state word at 56.
     /// </summary>
-    public static unsafe void auk(QWidget* a)
+    public static unsafe void QWidgetClose(QWidget* a)
     {
-        aqt(a, 4);
+        QWidgetClearState(a, 4);
     }
 
     /// <summary>
     /// Sets the button on or off: the toggle state in bits 3 and 4 of the word at 116 becomes on
     /// (16) or off (0).
     /// </summary>
-    public static unsafe void arc(QButton* a, [MarshalAs(UnmanagedType.U1)] bool on)
+    public static unsafe void QButtonSetOn(QButton* a, [MarshalAs(UnmanagedType.U1)] bool on)
     {
         *(int*)((byte*)a + 116) = *(int*)((byte*)a + 116) & ~24 | (on ? 16 : 0);
     }
 
-    public static unsafe void azu(QColor* p0, int p1, int p2, int p3)
+    public static unsafe void QColorSetRgb(QColor* p0, int p1, int p2, int p3)
     {
         *(uint*)p0 = 0xFF000000 | (uint)(p1 & 255) << 16 | (uint)(p2 & 255) << 8 | (uint)(p3 & 255);
     }
@@ -340,7 +344,7 @@ internal partial class Module
     /// <summary>
     /// A font is one shared word, so a copy takes that word.
     /// </summary>
-    public static unsafe QFont* azv(QFont* p0, QFont* p1)
+    public static unsafe QFont* QFontCopy(QFont* p0, QFont* p1)
     {
         *(int*)p0 = *(int*)p1;
         return p0;
@@ -349,7 +353,7 @@ internal partial class Module
     /// <summary>
     /// The stand-in's layout item holds nothing to release.
     /// </summary>
-    public static unsafe void azw(QLayoutItem* p0)
+    public static unsafe void QLayoutItemDestroy(QLayoutItem* p0)
     {
     }
 
@@ -357,7 +361,7 @@ internal partial class Module
     /// Makes the class's meta object, a zeroed block, on the first call and returns that one on
     /// every later call.
     /// </summary>
-    private static unsafe QMetaObject* bfg(ref IntPtr made)
+    private static unsafe QMetaObject* MetaObjectOnce(ref IntPtr made)
     {
         if (made == IntPtr.Zero)
         {
@@ -371,31 +375,32 @@ internal partial class Module
         return (QMetaObject*)made;
     }
 
-    public static unsafe QMetaObject* ayb()
+    public static unsafe QMetaObject* CmdToolsStaticMetaObject()
     {
-        return bfg(ref cmdToolsMeta);
+        return MetaObjectOnce(ref cmdToolsMeta);
     }
 
-    public static unsafe QMetaObject* apg()
+    public static unsafe QMetaObject* AsfMainStaticMetaObject()
     {
-        return bfg(ref asfMainMeta);
+        return MetaObjectOnce(ref asfMainMeta);
     }
 
-    public static unsafe QMetaObject* apr()
+    public static unsafe QMetaObject* SecuDialogStaticMetaObject()
     {
-        return bfg(ref secuDialogMeta);
+        return MetaObjectOnce(ref secuDialogMeta);
     }
 
     /// <summary>
-    /// Output-stream sentry base destructors: each lets go of the stream whose handle it holds at 0.
+    /// Output-stream sentry base destructors: each lets go of the stream whose handle it holds at
+    /// 0.
     /// </summary>
-    public static unsafe void alq(std.aj._Sentry_base* a)
+    public static unsafe void SentryBaseDestroy(std.aj._Sentry_base* a)
     {
-        bfb((int*)a, null);
+        SetHandle((int*)a, null);
     }
 
-    public static unsafe void alt(std.ak._Sentry_base* a)
+    public static unsafe void SentryBaseDestroy(std.ak._Sentry_base* a)
     {
-        bfb((int*)a, null);
+        SetHandle((int*)a, null);
     }
 }

@@ -3,8 +3,8 @@
 // is a fieldless block whose size covers every offset that the code reads or writes.
 // A QString is a GCHandle to a System.String (0 for the null string), a QGArray a GCHandle to its
 // bytes, a QDataStream a GCHandle to a System.IO.Stream; a QGList keeps at 0 a GCHandle to its
-// deleteItem (the virtual table), at 4 the auto-delete byte, at 8 a GCHandle to its nodes, at 12 the
-// current index and at 24 the count.
+// deleteItem (the virtual table), at 4 the auto-delete byte, at 8 a GCHandle to its nodes, at 12
+// the current index and at 24 the count.
 using System.Runtime.InteropServices;
 
 [StructLayout(LayoutKind.Sequential, Size = 1)] struct QApplication { }
@@ -46,6 +46,7 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 1)] struct QLineEdit { }
 [StructLayout(LayoutKind.Sequential, Size = 1)] struct QListView { }
 [StructLayout(LayoutKind.Sequential, Size = 1)] struct QListViewItem { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] struct QMemArray { }
 [StructLayout(LayoutKind.Sequential, Size = 1)] struct QMetaData { }
 [StructLayout(LayoutKind.Sequential, Size = 1)] struct QMetaEnum { }
 [StructLayout(LayoutKind.Sequential, Size = 48)] struct QMetaObject { }

@@ -5,21 +5,21 @@ public unsafe class DestinationCheckTests
     [Fact]
     public void CheckOfLoopbackGetsAPingReplyAndNoMacAddress()
     {
-        CCmdTools* tools = Module.ang((CCmdTools*)Module.@new((uint)sizeof(CCmdTools)));
+        CCmdTools* tools = Module.CmdToolsConstruct((CCmdTools*)Module.@new((uint)sizeof(CCmdTools)));
         QString mac;
-        Module.afa(&mac);
-        Module.avc(&mac, Native.C("unchanged"));
+        Module.QStringConstruct(&mac);
+        Module.QStringAssign(&mac, Native.C("unchanged"));
         bool pingReply = false, macResolved = true;
-        Module.anh(tools, Native.C("127.0.0.1"));
-        Module.ann(tools);
-        Assert.Equal(-1, Module.ano(tools, &mac, &pingReply, &macResolved));
+        Module.CmdToolsStartCheck(tools, Native.C("127.0.0.1"));
+        Module.CmdToolsStep(tools);
+        Assert.Equal(-1, Module.CmdToolsResult(tools, &mac, &pingReply, &macResolved));
         Assert.Equal("unchanged", Native.Text(&mac));
         Assert.False(pingReply);
 
         int steps = 1;
-        while (Module.ano(tools, &mac, &pingReply, &macResolved) != 2)
+        while (Module.CmdToolsResult(tools, &mac, &pingReply, &macResolved) != 2)
         {
-            Module.ann(tools);
+            Module.CmdToolsStep(tools);
             steps++;
         }
         Assert.Equal(3, steps);
@@ -27,11 +27,11 @@ public unsafe class DestinationCheckTests
         Assert.False(macResolved);
         Assert.Null(Native.Text(&mac));
 
-        Module.avc(&mac, Native.C("again"));
-        Assert.Equal(1, Module.ano(tools, &mac, &pingReply, &macResolved));
+        Module.QStringAssign(&mac, Native.C("again"));
+        Assert.Equal(1, Module.CmdToolsResult(tools, &mac, &pingReply, &macResolved));
         Assert.Equal("again", Native.Text(&mac));
-        Module.afb(&mac);
-        Module.ani(tools);
+        Module.QStringDestroy(&mac);
+        Module.CmdToolsDestroy(tools);
         Module.delete(tools);
     }
 }

@@ -6,12 +6,12 @@ public unsafe class DialogTests
     public void SecurityDialogKeepsTheLastChoice()
     {
         SecuDialog* dialog = (SecuDialog*)Native.Zeroed(sizeof(SecuDialog));
-        Module.aup(dialog);
-        Assert.Equal(1, Module.auq(dialog));
-        Module.auo(dialog);
-        Assert.Equal(0, Module.auq(dialog));
-        Module.aum(dialog);
-        Assert.Equal(1, Module.auq(dialog));
+        Module.SecuDialogAccept(dialog);
+        Assert.Equal(1, Module.SecuDialogAccepted(dialog));
+        Module.SecuDialogReject(dialog);
+        Assert.Equal(0, Module.SecuDialogAccepted(dialog));
+        Module.SecuDialogSetAccepted(dialog);
+        Assert.Equal(1, Module.SecuDialogAccepted(dialog));
         Module.delete(dialog);
     }
 
@@ -19,10 +19,10 @@ public unsafe class DialogTests
     public void CheckBoxReadsBackItsState()
     {
         QCheckBox* box = (QCheckBox*)Native.Zeroed(sizeof(QCheckBox));
-        Module.are(box, true);
-        Assert.True(Module.ard(box));
-        Module.are(box, false);
-        Assert.False(Module.ard(box));
+        Module.QCheckBoxSetChecked(box, true);
+        Assert.True(Module.QCheckBoxIsChecked(box));
+        Module.QCheckBoxSetChecked(box, false);
+        Assert.False(Module.QCheckBoxIsChecked(box));
         Module.delete(box);
     }
 }

@@ -21,12 +21,12 @@ public unsafe class EventTrapFrameTests
         {
             header[i] = (byte)(200 + i);
         }
-        Module.aol(pet, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, eventData, 25, 64, customField);
-        Assert.True(Module.aon(pet, header));
-        Assert.True(Module.aoo(pet, header));
-        Assert.True(Module.aop(pet, header));
-        Assert.True(Module.aoq(pet, header));
-        Assert.True(Module.aor(pet, header));
+        Module.PetSetEvent(pet, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, eventData, 25, 64, customField);
+        Assert.True(Module.PetSetIpAddress(pet, header));
+        Assert.True(Module.PetSetMacAddress(pet, header));
+        Assert.True(Module.PetSetGuid(pet, header));
+        Assert.True(Module.PetSetIana(pet, header));
+        Assert.True(Module.PetSetSystemId(pet, header));
         byte* p = (byte*)pet;
         Assert.Equal(new byte[] { 200, 201, 202, 203, 204, 205 }, Bytes(p + 6, 6));
         Assert.Equal(Bytes(header, 16), Bytes(p + 12, 16));
@@ -35,7 +35,7 @@ public unsafe class EventTrapFrameTests
 
         byte added;
         byte* frame = stackalloc byte[100];
-        Assert.True(Module.aos(pet, &added, frame));
+        Assert.True(Module.PetWriteFrame(pet, &added, frame));
 
         Assert.Equal(84, added);
         Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10 }, Bytes(frame, 10));

@@ -8,26 +8,26 @@ public unsafe class ListTests
     [Fact]
     public void AdapterListWalksItsAdaptersAndFreesThemWhenAutoDeleteIsOn()
     {
-        ck list;
-        Module.atn(&list);
-        Module.apz((QPtrCollection*)&list, true);
+        AdapterList list;
+        Module.AdapterListConstruct(&list);
+        Module.QPtrCollectionSetAutoDelete((QPtrCollection*)&list, true);
         CAdapter* first = Native.NewAdapter(), second = Native.NewAdapter(), third = Native.NewAdapter();
-        Module.aok(&list, first);
-        Module.aok(&list, second);
-        Module.aok(&list, third);
+        Module.AdapterListAppend(&list, first);
+        Module.AdapterListAppend(&list, second);
+        Module.AdapterListAppend(&list, third);
         WeakReference settings = Hold(first);
 
-        Assert.Equal(3U, Module.ato(&list));
-        Assert.True(Module.atq(&list, 1) == second);
-        Assert.True(Module.atq(&list, 5) == null);
-        Assert.True(Module.atr(&list) == first);
-        Assert.True(Module.ats(&list) == second);
-        Assert.True(Module.ats(&list) == third);
-        Assert.True(Module.ats(&list) == null);
+        Assert.Equal(3U, Module.AdapterListCount(&list));
+        Assert.True(Module.AdapterListAt(&list, 1) == second);
+        Assert.True(Module.AdapterListAt(&list, 5) == null);
+        Assert.True(Module.AdapterListFirst(&list) == first);
+        Assert.True(Module.AdapterListNext(&list) == second);
+        Assert.True(Module.AdapterListNext(&list) == third);
+        Assert.True(Module.AdapterListNext(&list) == null);
 
-        Module.atp(&list);
-        Assert.Equal(0U, Module.ato(&list));
-        Assert.True(Module.atr(&list) == null);
+        Module.AdapterListClear(&list);
+        Assert.Equal(0U, Module.AdapterListCount(&list));
+        Assert.True(Module.AdapterListFirst(&list) == null);
         GC.Collect();
         GC.WaitForPendingFinalizers();
         Assert.False(settings.IsAlive);
@@ -36,12 +36,12 @@ public unsafe class ListTests
     [Fact]
     public void AdapterListKeepsItsAdaptersWhenAutoDeleteIsOff()
     {
-        ck list;
-        Module.atn(&list);
+        AdapterList list;
+        Module.AdapterListConstruct(&list);
         CAdapter* adapter = Native.NewAdapter();
-        Module.aok(&list, adapter);
+        Module.AdapterListAppend(&list, adapter);
         WeakReference settings = Hold(adapter);
-        Module.atp(&list);
+        Module.AdapterListClear(&list);
         GC.Collect();
         GC.WaitForPendingFinalizers();
         Assert.True(settings.IsAlive);
@@ -51,23 +51,23 @@ public unsafe class ListTests
     [Fact]
     public void EventTrapListCountsAndFreesItsFrames()
     {
-        dn list;
-        Module.aty(&list);
-        Module.apz((QPtrCollection*)&list, true);
+        PetList list;
+        Module.PetListConstruct(&list);
+        Module.QPtrCollectionSetAutoDelete((QPtrCollection*)&list, true);
         for (int i = 0; i < 3; i++)
         {
-            Module.aua(&list, (CPet*)Native.Zeroed(sizeof(CPet)));
+            Module.PetListAppend(&list, (CPet*)Native.Zeroed(sizeof(CPet)));
         }
-        Assert.Equal(3U, Module.atz(&list));
-        Module.aub(&list);
-        Assert.Equal(0U, Module.atz(&list));
+        Assert.Equal(3U, Module.PetListCount(&list));
+        Module.PetListClear(&list);
+        Assert.Equal(0U, Module.PetListCount(&list));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private static WeakReference Hold(CAdapter* adapter)
     {
         var settings = new ManagementObject("alert");
-        Module.alw((bh*)((byte*)adapter + 1504), settings);
+        Module.ManagementObjectHandleAssign((ManagementObjectHandle*)((byte*)adapter + 1504), settings);
         return new WeakReference(settings);
     }
 }

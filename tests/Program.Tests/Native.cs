@@ -10,7 +10,7 @@ static unsafe class Native
 {
     public static CAdapter* NewAdapter()
     {
-        return Module.afn((CAdapter*)Module.@new((uint)sizeof(CAdapter)));
+        return Module.AdapterConstruct((CAdapter*)Module.@new((uint)sizeof(CAdapter)));
     }
 
     /// <summary>
@@ -18,7 +18,7 @@ static unsafe class Native
     /// </summary>
     public static void Free(CAdapter* a)
     {
-        Module.afo(a);
+        Module.AdapterDestroy(a);
         Module.delete(a);
     }
 
@@ -42,7 +42,7 @@ static unsafe class Native
 
     public static string Text(QString* s)
     {
-        sbyte* c = Module.ays(s);
+        sbyte* c = Module.QStringLatin1(s);
         return c == null ? null : new string(c);
     }
 }

@@ -9,8 +9,8 @@ public unsafe class WmiTests
     private CAdapter* AdapterFor(string alert, string watchdog)
     {
         CAdapter* a = Native.NewAdapter();
-        Module.alw((bh*)((byte*)a + 1504), new ManagementObject(Path.Combine(dir, alert)));
-        Module.alw((bh*)((byte*)a + 1508), new ManagementObject(Path.Combine(dir, watchdog)));
+        Module.ManagementObjectHandleAssign((ManagementObjectHandle*)((byte*)a + 1504), new ManagementObject(Path.Combine(dir, alert)));
+        Module.ManagementObjectHandleAssign((ManagementObjectHandle*)((byte*)a + 1508), new ManagementObject(Path.Combine(dir, watchdog)));
         return a;
     }
 
@@ -18,14 +18,14 @@ public unsafe class WmiTests
     public void PutWritesBothObjectsAndGetReadsThemBack()
     {
         CAdapter* written = AdapterFor("alert", "watchdog");
-        Module.afp(written)["Destination"] = "127.0.0.1";
-        Module.afq(written)["Timeout"] = 30;
+        Module.AlertSettingsOf(written)["Destination"] = "127.0.0.1";
+        Module.WatchdogSettingsOf(written)["Timeout"] = 30;
         new CMWmi().Put(written);
 
         CAdapter* read = AdapterFor("alert", "watchdog");
         new CMWmi().Get(read);
-        Assert.Equal("127.0.0.1", Module.afp(read)["Destination"]);
-        Assert.Equal("30", Module.afq(read)["Timeout"]);
+        Assert.Equal("127.0.0.1", Module.AlertSettingsOf(read)["Destination"]);
+        Assert.Equal("30", Module.WatchdogSettingsOf(read)["Timeout"]);
         Native.Free(written);
         Native.Free(read);
     }
@@ -35,9 +35,9 @@ public unsafe class WmiTests
     {
         File.WriteAllText(Path.Combine(dir, "watchdog"), "Timeout=30\n");
         CAdapter* a = AdapterFor("missing", "watchdog");
-        Module.afq(a)["Timeout"] = "5";
+        Module.WatchdogSettingsOf(a)["Timeout"] = "5";
         Assert.Throws<ManagementException>(() => new CMWmi().Get(a));
-        Assert.Equal("5", Module.afq(a)["Timeout"]);
+        Assert.Equal("5", Module.WatchdogSettingsOf(a)["Timeout"]);
         Native.Free(a);
     }
 }
