@@ -2101,9 +2101,7 @@ internal partial class Module
     /// </summary>
     public static unsafe ManagementObjectHandle* ManagementObjectHandleConstruct(ManagementObjectHandle* a)
     {
-        GCHandle handle = GCHandle.Alloc(null);
-        IntPtr ptr = (IntPtr)handle;
-        *(int*)a = ptr.ToInt32();
+        *(int*)a = ((IntPtr)GCHandle.Alloc(null)).ToInt32();
         return a;
     }
 
@@ -2115,8 +2113,7 @@ internal partial class Module
     /// </summary>
     public static unsafe void ManagementObjectHandleDestroy(ManagementObjectHandle* a)
     {
-        GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
-        handle.Free();
+        ((GCHandle)new IntPtr(*(int*)a)).Free();
         *(int*)a = 0;
     }
 
@@ -2189,20 +2186,20 @@ internal partial class Module
     {
         if (s1 != null)
         {
-            return s2 != null ? strcmp(((sbyte*)(s1)), ((sbyte*)(s2))) : 1;
+            return s2 != null ? strcmp((sbyte*)s1, (sbyte*)s2) : 1;
         }
         return s2 != null ? -1 : 0;
     }
 
     public static unsafe QDataStream* QStrListRead(QStrList* a, QDataStream* s, void** d)
     {
-        QDataStreamRead(s, ((sbyte**)(d)));
+        QDataStreamRead(s, (sbyte**)d);
         return s;
     }
 
     public static unsafe QDataStream* QStrListWrite(QStrList* a, QDataStream* s, void* d)
     {
-        return QDataStreamWrite(s, ((sbyte*)(d)));
+        return QDataStreamWrite(s, (sbyte*)d);
     }
 
     public static unsafe QMetaObject* CmdToolsMetaObject(CCmdTools* a)
@@ -2364,7 +2361,7 @@ internal partial class Module
 
     public static unsafe PtrList* PtrListAssign(PtrList* a, PtrList* l)
     {
-        return ((PtrList*)(QGListAssign((QGList*)a, (QGList*)l)));
+        return (PtrList*)QGListAssign((QGList*)a, (QGList*)l);
     }
 
     public static unsafe uint PtrListCount(PtrList* a)
@@ -2614,12 +2611,12 @@ internal partial class Module
 
     public static unsafe QCString* QCStringAssign(QCString* a, QCString* s)
     {
-        return ((QCString*)(QGArrayAssign((QGArray*)a, (QGArray*)s)));
+        return (QCString*)QGArrayAssign((QGArray*)a, (QGArray*)s);
     }
 
     public static unsafe QMemArray* QMemArrayAssign(QMemArray* b, QMemArray* a)
     {
-        return ((QMemArray*)(QGArrayAssign((QGArray*)b, (QGArray*)a)));
+        return (QMemArray*)QGArrayAssign((QGArray*)b, (QGArray*)a);
     }
 
     public static unsafe ListIterator* ListIteratorAssign(ListIterator* a, ListIterator* it)
@@ -2646,7 +2643,7 @@ internal partial class Module
 
     public static unsafe QUuid* QUuidAssign(QUuid* a, QUuid* uuid)
     {
-        memcpy(a, uuid, (uint)16);
+        memcpy(a, uuid, 16);
         return a;
     }
 
@@ -2997,7 +2994,7 @@ internal partial class Module
 
     public static unsafe StringList* StringListConstruct(StringList* a)
     {
-        StringListData* tmp = ((StringListData*)(@new(12)));
+        StringListData* tmp = (StringListData*)@new((uint)sizeof(StringListData));
         bool constructed = false;
         StringListData* result;
         try
@@ -3043,17 +3040,17 @@ internal partial class Module
     /// </summary>
     public static unsafe CAdapter* AdapterListAt(AdapterList* a, uint i)
     {
-        return ((CAdapter*)(QGListAt((QGList*)a, i)));
+        return (CAdapter*)QGListAt((QGList*)a, i);
     }
 
     public static unsafe CAdapter* AdapterListFirst(AdapterList* a)
     {
-        return ((CAdapter*)(QGListFirst((QGList*)a)));
+        return (CAdapter*)QGListFirst((QGList*)a);
     }
 
     public static unsafe CAdapter* AdapterListNext(AdapterList* a)
     {
-        return ((CAdapter*)(QGListNext((QGList*)a)));
+        return (CAdapter*)QGListNext((QGList*)a);
     }
 
     /// <summary>
@@ -3062,16 +3059,13 @@ internal partial class Module
     /// </summary>
     public static unsafe CMWmiHandle* CMWmiHandleConstruct(CMWmiHandle* a)
     {
-        GCHandle handle = GCHandle.Alloc(null);
-        IntPtr ptr = (IntPtr)handle;
-        *(int*)a = ptr.ToInt32();
+        *(int*)a = ((IntPtr)GCHandle.Alloc(null)).ToInt32();
         return a;
     }
 
     public static unsafe void CMWmiHandleDestroy(CMWmiHandle* a)
     {
-        GCHandle handle = (GCHandle)new IntPtr(*(int*)a);
-        handle.Free();
+        ((GCHandle)new IntPtr(*(int*)a)).Free();
         *(int*)a = 0;
     }
 
