@@ -1,7 +1,7 @@
 // Stand-in for the 3.x widget library's functions that Module calls, which can't be had for this
 // runtime, and for the C++ runtime's output-stream sentries: strings (QString), pointer lists
 // (QGList), arrays (QGArray), the data stream, qstrdup, the dialog, widget, button, colour, font
-// and layout item calls, and the meta objects. Each keeps the name and parameters of the extern it
+// and layout item calls, and the meta objects. Each keeps the name and parameter types of the extern it
 // replaces; the layouts are those that stubs/QtTypes.cs describes.
 using System;
 using System.Collections.Generic;
@@ -149,14 +149,14 @@ internal partial class Module
     /// <summary>
     /// A malloc'd copy that free releases; null for null.
     /// </summary>
-    public static unsafe sbyte* qstrdup(sbyte* p0)
+    public static unsafe sbyte* qstrdup(sbyte* str)
     {
-        if (p0 == null)
+        if (str == null)
         {
             return null;
         }
-        uint size = strlen(p0) + 1;
-        return (sbyte*)memcpy(@new(size), p0, size);
+        uint size = strlen(str) + 1;
+        return (sbyte*)memcpy(@new(size), str, size);
     }
 
     /// <summary>
@@ -184,10 +184,10 @@ internal partial class Module
         return a;
     }
 
-    public static unsafe void QGListAppend(QGList* a, void* p1)
+    public static unsafe void QGListAppend(QGList* a, void* item)
     {
         void** node = (void**)@new((uint)sizeof(QLNode));
-        *node = p1;
+        *node = item;
         Nodes(a).Add((IntPtr)node);
         *(uint*)((byte*)a + 24) += 1;
     }
@@ -210,10 +210,10 @@ internal partial class Module
         *(uint*)((byte*)a + 24) = 0;
     }
 
-    public static unsafe QLNode* QGListLocate(QGList* a, uint p1)
+    public static unsafe QLNode* QGListLocate(QGList* a, uint index)
     {
         List<IntPtr> nodes = Nodes(a);
-        return p1 < nodes.Count ? (QLNode*)nodes[(int)p1] : null;
+        return index < nodes.Count ? (QLNode*)nodes[(int)index] : null;
     }
 
     /// <summary>
@@ -259,62 +259,62 @@ internal partial class Module
     /// After QGArrayAssign the two arrays share their bytes; QGArrayDuplicate gives a a copy of b's
     /// own.
     /// </summary>
-    public static unsafe QGArray* QGArrayAssign(QGArray* p0, QGArray* p1)
+    public static unsafe QGArray* QGArrayAssign(QGArray* a, QGArray* b)
     {
-        SetHandle((int*)p0, HandleTarget((int*)p1));
-        return p0;
+        SetHandle((int*)a, HandleTarget((int*)b));
+        return a;
     }
 
-    public static unsafe QGArray* QGArrayDuplicate(QGArray* p0, QGArray* p1)
+    public static unsafe QGArray* QGArrayDuplicate(QGArray* a, QGArray* b)
     {
-        SetHandle((int*)p0, ((byte[])HandleTarget((int*)p1))?.Clone());
-        return p0;
+        SetHandle((int*)a, ((byte[])HandleTarget((int*)b))?.Clone());
+        return a;
     }
 
     /// <summary>
     /// Reads a string as QDataStreamWrite writes it into a block from @new, or null for a length of
     /// 0.
     /// </summary>
-    public static unsafe QDataStream* QDataStreamRead(QDataStream* p0, sbyte** p1)
+    public static unsafe QDataStream* QDataStreamRead(QDataStream* s, sbyte** str)
     {
-        var reader = new BinaryReader((Stream)HandleTarget((int*)p0));
+        var reader = new BinaryReader((Stream)HandleTarget((int*)s));
         uint size = reader.ReadUInt32();
-        *p1 = size == 0 ? null : (sbyte*)@new(size);
+        *str = size == 0 ? null : (sbyte*)@new(size);
         for (uint i = 0; i < size; i++)
         {
-            (*p1)[i] = reader.ReadSByte();
+            (*str)[i] = reader.ReadSByte();
         }
-        return p0;
+        return s;
     }
 
     /// <summary>
     /// Writes a 32-bit length, then the bytes and the NUL that it counts; a null string is a length
     /// of 0.
     /// </summary>
-    public static unsafe QDataStream* QDataStreamWrite(QDataStream* p0, sbyte* p1)
+    public static unsafe QDataStream* QDataStreamWrite(QDataStream* s, sbyte* str)
     {
-        var writer = new BinaryWriter((Stream)HandleTarget((int*)p0));
-        uint size = p1 == null ? 0 : strlen(p1) + 1;
+        var writer = new BinaryWriter((Stream)HandleTarget((int*)s));
+        uint size = str == null ? 0 : strlen(str) + 1;
         writer.Write(size);
         for (uint i = 0; i < size; i++)
         {
-            writer.Write(p1[i]);
+            writer.Write(str[i]);
         }
         writer.Flush();
-        return p0;
+        return s;
     }
 
     /// <summary>
     /// The stand-in dialog has no slot or property of its own.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool QDialogInvoke(QDialog* p0, int p1, QUObject* p2)
+    public static unsafe bool QDialogInvoke(QDialog* a, int id, QUObject* o)
     {
         return false;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public static unsafe bool QDialogProperty(QDialog* p0, int p1, int p2, QVariant* p3)
+    public static unsafe bool QDialogProperty(QDialog* a, int id, int f, QVariant* v)
     {
         return false;
     }
@@ -336,24 +336,24 @@ internal partial class Module
         *(int*)((byte*)a + 116) = *(int*)((byte*)a + 116) & ~24 | (on ? 16 : 0);
     }
 
-    public static unsafe void QColorSetRgb(QColor* p0, int p1, int p2, int p3)
+    public static unsafe void QColorSetRgb(QColor* a, int r, int g, int b)
     {
-        *(uint*)p0 = 0xFF000000 | (uint)(p1 & 255) << 16 | (uint)(p2 & 255) << 8 | (uint)(p3 & 255);
+        *(uint*)a = 0xFF000000 | (uint)(r & 255) << 16 | (uint)(g & 255) << 8 | (uint)(b & 255);
     }
 
     /// <summary>
     /// A font is one shared word, so a copy takes that word.
     /// </summary>
-    public static unsafe QFont* QFontCopy(QFont* p0, QFont* p1)
+    public static unsafe QFont* QFontCopy(QFont* a, QFont* b)
     {
-        *(int*)p0 = *(int*)p1;
-        return p0;
+        *(int*)a = *(int*)b;
+        return a;
     }
 
     /// <summary>
     /// The stand-in's layout item holds nothing to release.
     /// </summary>
-    public static unsafe void QLayoutItemDestroy(QLayoutItem* p0)
+    public static unsafe void QLayoutItemDestroy(QLayoutItem* a)
     {
     }
 
