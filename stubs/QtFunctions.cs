@@ -1,8 +1,8 @@
 // Stand-in for the 3.x widget library's functions that Module calls, which can't be had for this
 // runtime, and for the C++ runtime's output-stream sentries: strings (QString), pointer lists
 // (QGList), arrays (QGArray), the data stream, qstrdup, the dialog, widget, button, colour, font
-// and layout item calls, and the meta objects. Each keeps the name and parameter types of the extern it
-// replaces; the layouts are those that stubs/QtTypes.cs describes.
+// and layout item calls, and the meta objects. Each keeps the name and parameter types of the
+// extern it replaces; the layouts are those that stubs/QtTypes.cs describes.
 using System;
 using System.Collections.Generic;
 using System.IO;
