@@ -2868,7 +2868,7 @@ internal partial class Module
     }
 
     /// <summary>
-    /// The low 16 bits come from the same packing as QSizePolicyConstruct. hors goes to bits 24–31
+    /// The low 16 bits come from the same packing as the overload above. hors goes to bits 24–31
     /// and vers to bits 16–23, the same places QSizePolicySetHorStretch and
     /// QSizePolicySetVerStretch write. Example: hors 2 and vers 3 add 0x02030000 to the packed low
     /// half.
